@@ -4,17 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using ActiveReports.Document;
 
-using DormeVan.LHH.NetFee.UI;
-using DormeVan.LHH.WinSysMng.UI;
 
-using DormeVan.SF;
-using DormeVan.WinSF;
-using DormeVan.Services.Columns;
 
 using DormeVan.WinMain;
-using DormeVan.WinFinance;
 
 namespace DormeVan.WinCustoms
 {

@@ -4,15 +4,12 @@ using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using Microsoft.Web.Services2.Attachments;
 using DormeVan.WinMain;
-using Microsoft.Web.Services2;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Excel;
 
 namespace DormeVan.WinCustoms
 {

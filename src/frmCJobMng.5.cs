@@ -1,19 +1,14 @@
 namespace DormeVan.WinCustoms
 {
     using ActiveReports;
-    using Infragistics.Excel;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinGrid.ExcelExport;
     using Infragistics.Win.UltraWinToolbars;
-    using LHH.ActiveReports.Designer;
     using LHHComLib;
     using DormeVan.Common;
-    using DormeVan.WinFinance;
     using DormeVan.WinMain;
-    using DormeVan.WinSysMng;
-    using DormeVan.WinUtils;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -538,13 +533,13 @@ namespace DormeVan.WinCustoms
             column67.CellAppearance.TextHAlign = HAlign.Center;
             column67.Header.Caption = "费用类型";
             column67.Header.VisiblePosition = 1;
-            column67.Style = ColumnStyle.DropDownValidate;
+            column67.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             column67.Width = 0x3f;
             UltraGridColumn column68 = new UltraGridColumn("MoneyTypeID", 1);
             column68.CellAppearance.TextHAlign = HAlign.Center;
             column68.Header.Caption = "收款币种";
             column68.Header.VisiblePosition = 3;
-            column68.Style = ColumnStyle.DropDownValidate;
+            column68.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             column68.Width = 0x41;
             UltraGridColumn column69 = new UltraGridColumn("Amount", 2);
             column69.CellAppearance.TextHAlign = HAlign.Right;
@@ -598,7 +593,7 @@ namespace DormeVan.WinCustoms
             UltraGridColumn column81 = new UltraGridColumn("CoagentID", 14);
             column81.Header.Caption = "应付单位";
             column81.Header.VisiblePosition = 2;
-            column81.Style = ColumnStyle.DropDownValidate;
+            column81.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             column81.Width = 190;
             UltraGridColumn column82 = new UltraGridColumn("BranchID", 15);
             column82.Header.VisiblePosition = 15;

@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using DormeVan.WinMain;
 using DormeVan.WinMain.LocalService;
-using DormeVan.WebServiceZipFilter;
 
 namespace DormeVan.WinCustoms
 {
@@ -1955,6 +1954,7 @@ namespace DormeVan.WinCustoms
             rowFile["OperatorEmail"] = DormeVan.WinMain.frmMain.rowOperator["EMail"];
             rowFile["OperatorMsn"] = DormeVan.WinMain.frmMain.rowOperator["Msn"];
             dsFileTaxInvoice.Tables["File"].Rows.Add(rowFile);
+            dsFile = dsFileTaxInvoice;
         }
 
         private void UBClose_Click(object sender, System.EventArgs e)
