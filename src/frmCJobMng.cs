@@ -659,12 +659,19 @@ namespace DormeVan.WinCustoms
         }
 
         /// <summary>
+        /// The fees of a grid, the row being edited included.
+        /// </summary>
+        private static decimal SumAmount(UltraGrid grid)
+        {
+            return grid.Rows.Select(fee => fee.Cells["Amount"].Value).Where(amount => amount != DBNull.Value).Sum(amount => Convert.ToDecimal(amount));
+        }
+
+        /// <summary>
         /// 毛利 = income - payout.
         /// </summary>
         private void RefreshGrossProfit()
         {
-            UNEGrossProfit.Value = CurrentRows(dsCJobBalanceInfo, "CJobBalance").Where(fee => fee["Amount"] != DBNull.Value)
-                .Sum(fee => ("Payout" == GHelper.GetDBString(fee["BalanceDirectionID"]) ? -1 : 1) * Convert.ToDecimal(fee["Amount"]));
+            UNEGrossProfit.Value = SumAmount(UGFeeIncome) - SumAmount(UGFeePayout);
         }
 
         private void UGFeeIncome_SummaryValueChanged(object sender, SummaryValueChangedEventArgs e)

@@ -229,6 +229,12 @@ namespace DormeVan.WinMain.LocalService
             using (var c = Open())
             using (var cmd = Cmd(c, null, sql, args))
                 new SqliteDataAdapter(cmd).Fill(t);
+            // Amounts keep the server's two decimal places (SQLite stores 100.50 as 100.5).
+            foreach (DataColumn col in t.Columns)
+                if (col.DataType == typeof(decimal))
+                    foreach (DataRow r in t.Rows)
+                        if (!(r[col] is DBNull)) r[col] = (decimal)r[col] + 0.00m;
+            t.AcceptChanges();
             return t;
         }
 
