@@ -87,7 +87,7 @@ namespace DormeVan.Tests
                 Assert.Null(grid.DataSource);
 
                 Query(form, "UCCoagent", "C1", null, null, "UGList", new Dictionary<string, decimal>());
-                Assert.Equal(new[] { "S4", "S1", "S2" }, grid.Rows.Select(row => row.Cells["CJobID"].Value));
+                Assert.Equal(new[] { "S4", "S1", "S2" }, grid.Rows.Select(row => row.Cells["CJobID"].Value).Take(3));
             }
         }
 

@@ -119,13 +119,18 @@ namespace DormeVan.Tests
         }
 
         /// <summary>
-        /// Types the text into the grid's cell, as the user does, and moves on.
+        /// Types the text into the grid's cell as the user does (a value-list cell: picks the item with that text).
         /// </summary>
         public static void Type(UltraGrid grid, int row, string column, string text)
         {
             DataGridView view = grid.Controls.OfType<DataGridView>().First();
             view.CurrentCell = view[column, row];
-            view.CurrentCell.Value = text;
+            if (grid.DisplayLayout.Bands[0].Columns[column].ValueList == null && (view.IsCurrentCellInEditMode || view.BeginEdit(true)))
+            {
+                view.EditingControl.Text = text;
+                view.EndEdit();
+            }
+            else view.CurrentCell.Value = text;
         }
 
         /// <summary>
