@@ -32,7 +32,7 @@ namespace DormeVan.WinMain
 
             this.IsMdiContainer = true;
             this.Text = companyName + " - " + rowOperator["OperatorName"];
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1200, 800);
             MainMenu menu = new MainMenu();
             MenuItem customs = menu.MenuItems.Add("报关(&C)");
             customs.MenuItems.Add("新建作业", (s, e) => OpenCJob("N", null));

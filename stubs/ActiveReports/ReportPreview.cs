@@ -10,7 +10,7 @@ namespace ActiveReports
         {
             this.Text = templateName;
             this.Size = new System.Drawing.Size(800, 500);
-            this.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, DataSource = file });
+            this.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = file });
         }
     }
 }

@@ -137,7 +137,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (index == value) return;
                 index = value;
-                for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == index;
+                foreach (RadioButton r in Controls) r.Checked = (int)r.Tag == index;
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -146,16 +146,22 @@ namespace Infragistics.Win.UltraWinEditors
 
         void ISupportInitialize.EndInit()
         {
+            // Items go down, then on to the next column where the height runs out.
             Controls.Clear();
-            int y = 0;
+            int x = 0, y = 0, width = 0;
             for (int i = 0; i < Items.Count; i++)
             {
                 int k = i;
-                var r = new RadioButton { Text = Items[i].DisplayText, Checked = i == index, AutoSize = true, Location = new Point(0, y) };
+                var r = new RadioButton { Text = Items[i].DisplayText, Checked = i == index, AutoSize = true, Tag = i };
+                Size size = r.PreferredSize;
+                if (y > 0 && y + size.Height > Height) { x += width + ItemSpacingHorizontal; y = width = 0; }
+                r.Location = new Point(x, y);
+                width = Math.Max(width, size.Width);
                 Appearance.On(r, ItemAppearance);
                 r.CheckedChanged += (s, e) => { if (r.Checked) CheckedIndex = k; };
                 Controls.Add(r);
-                y += r.PreferredSize.Height + ItemSpacingVertical;
+                r.BringToFront();
+                y += size.Height + ItemSpacingVertical;
             }
         }
     }
