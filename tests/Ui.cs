@@ -105,6 +105,11 @@ namespace DormeVan.Tests
             throw new ArgumentException(field);
         }
 
+        public static string Text(Form form, string field)
+        {
+            return Get<Control>(form, field).Text;
+        }
+
         /// <summary>
         /// A click on the control, as the mouse gives it.
         /// </summary>

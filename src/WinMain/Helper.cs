@@ -102,24 +102,33 @@ namespace DormeVan.WinMain
         /// </summary>
         public static void DoUGSet(UltraGrid grid, Hashtable fixedColumns)
         {
+            CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            List<UltraGridColumn> columns = new List<UltraGridColumn>();
+            foreach (UltraGridColumn column in grid.DisplayLayout.Bands[0].Columns)
+            {
+                if (fixedColumns.ContainsKey(column.Key)) continue;
+                columns.Add(column);
+                list.Items.Add(column.Header.Caption == "" ? column.Key : column.Header.Caption, !column.Hidden);
+            }
+            if (!ShowDialog("设置 - " + grid.Text, list, grid.FindForm())) return;
+            for (int i = 0; i < columns.Count; i++) columns[i].Hidden = !list.GetItemChecked(i);
+        }
+
+        /// <summary>
+        /// A dialog of the control with an OK button; true when it is closed with OK.
+        /// </summary>
+        internal static bool ShowDialog(string title, Control body, IWin32Window owner)
+        {
             using (Form dialog = new Form())
             {
-                CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
                 Button ok = new Button { Text = "确定", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-                List<UltraGridColumn> columns = new List<UltraGridColumn>();
-                foreach (UltraGridColumn column in grid.DisplayLayout.Bands[0].Columns)
-                {
-                    if (fixedColumns.ContainsKey(column.Key)) continue;
-                    columns.Add(column);
-                    list.Items.Add(column.Header.Caption == "" ? column.Key : column.Header.Caption, !column.Hidden);
-                }
-                dialog.Text = "设置 - " + grid.Text;
+                dialog.Text = title;
                 dialog.StartPosition = FormStartPosition.CenterParent;
-                dialog.Controls.Add(list);
+                dialog.Controls.Add(body);
                 dialog.Controls.Add(ok);
                 dialog.AcceptButton = ok;
-                if (dialog.ShowDialog() != DialogResult.OK) return;
-                for (int i = 0; i < columns.Count; i++) columns[i].Hidden = !list.GetItemChecked(i);
+                if (body.Dock == DockStyle.Top) dialog.ClientSize = new System.Drawing.Size(320, body.Height + ok.Height);
+                return dialog.ShowDialog(owner) == DialogResult.OK;
             }
         }
 

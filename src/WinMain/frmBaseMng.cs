@@ -20,8 +20,8 @@ namespace DormeVan.WinMain
         public frmBaseMng()
         {
             this.ClientSize = new Size(794, 500);
-            this.UBSave = AddButton("保存", 160);
-            this.UBClose = AddButton("关闭", 82);
+            this.UBSave = AddButton(new UltraButton(), "保存", 160);
+            this.UBClose = AddButton(new UltraButton(), "关闭", 82);
         }
 
         /// <summary>
@@ -35,11 +35,6 @@ namespace DormeVan.WinMain
             button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.Controls.Add(button);
             return button;
-        }
-
-        private UltraButton AddButton(string text, int fromRight)
-        {
-            return AddButton(new UltraButton(), text, fromRight);
         }
     }
 }

@@ -57,18 +57,8 @@ namespace DormeVan.WinMain
         /// </summary>
         private string Ask(string prompt)
         {
-            using (Form dialog = new Form())
-            {
-                TextBox answer = new TextBox { Dock = DockStyle.Top };
-                Button ok = new Button { Text = "确定", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-                dialog.Text = prompt;
-                dialog.ClientSize = new System.Drawing.Size(320, 60);
-                dialog.StartPosition = FormStartPosition.CenterParent;
-                dialog.Controls.Add(answer);
-                dialog.Controls.Add(ok);
-                dialog.AcceptButton = ok;
-                return dialog.ShowDialog(this) == DialogResult.OK ? answer.Text.Trim() : "";
-            }
+            TextBox answer = new TextBox { Dock = DockStyle.Top };
+            return Helper.ShowDialog(prompt, answer, this) ? answer.Text.Trim() : "";
         }
 
         public Form OpenForm(Form form)
@@ -78,8 +68,16 @@ namespace DormeVan.WinMain
             return form;
         }
 
+        /// <summary>
+        /// Mode "N": a new job; mode "M": the job with this ID.
+        /// </summary>
         public Form OpenCJob(string mode, string id)
         {
+            if ("M" == mode && WSLayerC.GetCJobData("CJob", id).Tables["CJob"].Rows.Count == 0)
+            {
+                Helper.MsgInformation("没有作业号为 " + id + " 的作业！");
+                return null;
+            }
             frmCJobMng form = new frmCJobMng();
             form.mode = mode;
             form.id = id;
