@@ -188,11 +188,14 @@ namespace DormeVan.WinCustoms
             log.Rows.Add(row);
         }
 
+        private static string ProgressText(UltraCheckEditor step)
+        {
+            return step.Text + (step.Checked ? "：完成" : "：取消");
+        }
+
         private void LogProgress(object sender)
         {
-            if (isLoading) return;
-            UltraCheckEditor step = (UltraCheckEditor)sender;
-            AddLog("Progress", step.Text + (step.Checked ? "：完成" : "：取消"));
+            if (!isLoading) AddLog("Progress", ProgressText((UltraCheckEditor)sender));
         }
 
         #endregion
@@ -236,7 +239,7 @@ namespace DormeVan.WinCustoms
                 if (Helper.IsEmpty(UCCustomer, "请选择客户") || Helper.IsEmpty(UCJobType, "请选择作业类型")) return;
                 foreach (UltraGrid grid in new[] { UGJobGoods, UGCJobJoinPage, UGFeeIncome, UGFeePayout }) grid.UpdateData();
                 if (isJobStatusModified) AddLog("Status", "状态：" + UCJobStatus.Text);
-                if (IsIsDischargedChanged) AddLog("Progress", UCEIsDischarged.Text + (UCEIsDischarged.Checked ? "：完成" : "：取消"));
+                if (IsIsDischargedChanged) AddLog("Progress", ProgressText(UCEIsDischarged));
                 WriteCJob();
                 id = WSLayerC.SaveCJob(dsCJob, dsCJobGoods, dsCJobJoinPage, dsCJobBalanceInfo, dsCJobLog);
                 mode = "M";
@@ -456,7 +459,7 @@ namespace DormeVan.WinCustoms
             UNEJoinPageAmount.Enabled = UCEIsJoinPage.Checked;
         }
 
-        private IEnumerable<DataRow> CurrentRows(DataSet data, string table)
+        private static IEnumerable<DataRow> CurrentRows(DataSet data, string table)
         {
             return data.Tables[table].Rows.Cast<DataRow>().Where(row => row.RowState != DataRowState.Deleted);
         }

@@ -20,9 +20,11 @@ namespace DormeVan.Tests
     /// </summary>
     public static class Ui
     {
+        private static readonly string Database = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DormeVanTests.db");
+
         static Ui()
         {
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DormeVanTests.db"));
+            File.Delete(Database);
             WebServicesLayer.GetMemoryDB();
             Sql("INSERT INTO Coagent (CoagentID, CoagentShort, CoagentNameCN, IsCustomerCustoms, IsCarrier) VALUES (@p0, @p1, @p2, @p3, @p4)",
                 "C1", "华美", "华美贸易有限公司", true, false, "C2", "东方", "东方实业有限公司", true, false, "K1", "中远", "中远海运", false, true);
@@ -51,7 +53,7 @@ namespace DormeVan.Tests
         public static void Sql(string sql, params object[] values)
         {
             int count = sql.Split('@').Length - 1;
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DormeVanTests.db")))
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Database))
             {
                 connection.Open();
                 for (int first = 0; first < values.Length; first += count)
@@ -65,7 +67,7 @@ namespace DormeVan.Tests
 
         public static DataRow Row(string sql, params object[] values)
         {
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DormeVanTests.db")))
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Database))
             using (SqliteCommand command = new SqliteCommand(sql, connection))
             {
                 for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
