@@ -44,8 +44,15 @@ namespace DormeVan.Tests
                 Ui.Get<UltraCheckEditor>(form, "UCEIsJoinPage").Checked = true;
                 Ui.Get<UltraNumericEditor>(form, "UNEJoinPageAmount").Value = 1;
                 AddRow(form, "UGCJobJoinPage", "CJobJoinPageNum", "JP001");
-                AddRow(form, "UGFeeIncome", "FeeTypeID", "报关费", "CoagentID", "华美", "MoneyTypeID", "人民币", "Amount", "1,234.50");
-                AddRow(form, "UGFeePayout", "FeeTypeID", "拖车费", "CoagentID", "中远", "MoneyTypeID", "人民币", "Amount", "234.5");
+                UltraGrid income = Ui.Get<UltraGrid>(form, "UGFeeIncome");
+                int typed = Ui.AddRow(income);
+                foreach (string[] cell in new[] { new[] { "FeeTypeID", "报关费" }, new[] { "CoagentID", "华美" }, new[] { "MoneyTypeID", "人民币" }, new[] { "Amount", "1,234.50" } })
+                    Ui.Type(income, typed, cell[0], cell[1]);
+                Ui.Leave(income);
+                Ui.Click(Ui.Get<Control>(form, "UBFeeInput"));
+                Ui.Type(income, 1, "FeeTypeID", "拖车费");
+                Ui.Type(income, 1, "Amount", "100");
+                AddRow(form, "UGFeePayout", "FeeTypeID", "拖车费", "CoagentID", "中远", "MoneyTypeID", "人民币", "Amount", "334.5");
                 Assert.Equal(1000m, System.Convert.ToDecimal(Ui.Get<UltraNumericEditor>(form, "UNEGrossProfit").Value));
                 Ui.Get<UltraCheckEditor>(form, "UCEIsData").Checked = true;
                 Ui.Get<UltraCheckEditor>(form, "UCEIsDischarged").Checked = true;
@@ -72,12 +79,14 @@ namespace DormeVan.Tests
                 Assert.True(Ui.Get<UltraCheckEditor>(job, "UCEIsJoinPage").Checked);
                 Assert.True(Ui.Get<UltraNumericEditor>(job, "UNEJoinPageAmount").Enabled);
                 Assert.Equal(new object[] { "JP001" }, Column(job, "UGCJobJoinPage", "CJobJoinPageNum"));
-                Assert.Equal(new object[] { 1234.50m }, Column(job, "UGFeeIncome", "Amount"));
+                Assert.Equal(new object[] { 1234.50m, 100m }, Column(job, "UGFeeIncome", "Amount"));
                 Assert.Equal(new object[] { "FT0007" }, Column(job, "UGFeePayout", "FeeTypeID"));
                 Assert.Equal(1000m, System.Convert.ToDecimal(Ui.Get<UltraNumericEditor>(job, "UNEGrossProfit").Value));
                 Assert.Equal(new object[] { "资料：完成", "状态：已完成", "放行：完成" }, Column(job, "UGJobLog", "OperateContent"));
                 Assert.Equal("TGHU1234567,MSKU7654321", Ui.Row("SELECT ContainerInfo FROM CJob WHERE CJobID = @p0", id)[0]);
                 Assert.Equal("JP001", Ui.Row("SELECT JoinPageNumInfo FROM CJob WHERE CJobID = @p0", id)[0]);
+                Assert.Equal(2L, Ui.Row("SELECT COUNT(*) FROM CJobBalance WHERE CJobID = @p0 AND BalanceDirectionID = 'Income'", id)[0]);
+                Assert.Equal(1000m, System.Convert.ToDecimal(Ui.Row("SELECT GrossProfit FROM CJob WHERE CJobID = @p0", id)[0]));
             }
         }
 

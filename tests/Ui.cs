@@ -132,10 +132,17 @@ namespace DormeVan.Tests
         {
             DataGridView view = grid.Controls.OfType<DataGridView>().First();
             view.CurrentCell = view[column, row];
-            if (grid.DisplayLayout.Bands[0].Columns[column].ValueList == null && (view.IsCurrentCellInEditMode || view.BeginEdit(true)))
+            bool list = grid.DisplayLayout.Bands[0].Columns[column].ValueList != null;
+            if (!list && (view.IsCurrentCellInEditMode || view.BeginEdit(true)))
             {
                 view.EditingControl.Text = text;
                 view.EndEdit();
+            }
+            else if (list && Get<ToolStripDropDown>(grid, "pickDrop").Visible)
+            {
+                ListBox pick = Get<ListBox>(grid, "pick");
+                pick.SelectedIndex = pick.Items.IndexOf(text);
+                Click(pick);
             }
             else view.CurrentCell.Value = text;
         }

@@ -146,18 +146,18 @@ namespace Infragistics.Win.UltraWinEditors
 
         void ISupportInitialize.EndInit()
         {
-            // Items go down, then on to the next column where the height runs out.
+            // Items, each one text line of the font high, go down, then on to the next column where the height runs out.
             Controls.Clear();
             int x = 0, y = 0, width = 0;
             for (int i = 0; i < Items.Count; i++)
             {
                 int k = i;
-                var r = new RadioButton { Text = Items[i].DisplayText, Checked = i == index, AutoSize = true, Tag = i };
-                Size size = r.PreferredSize;
-                if (y > 0 && y + size.Height > Height) { x += width + ItemSpacingHorizontal; y = width = 0; }
-                r.Location = new Point(x, y);
-                width = Math.Max(width, size.Width);
+                var r = new RadioButton { Text = Items[i].DisplayText, Checked = i == index, Tag = i };
                 Appearance.On(r, ItemAppearance);
+                Size size = new Size(r.PreferredSize.Width, TextRenderer.MeasureText(r.Text, r.Font).Height);
+                if (y > 0 && y + size.Height > Height) { x += width + ItemSpacingHorizontal; y = width = 0; }
+                r.Bounds = new Rectangle(new Point(x, y), size);
+                width = Math.Max(width, size.Width);
                 r.CheckedChanged += (s, e) => { if (r.Checked) CheckedIndex = k; };
                 Controls.Add(r);
                 r.BringToFront();

@@ -338,7 +338,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     // Caption line on top, a DataGridView in virtual mode over the bound DataView, an add-row line and the summary footer below.
     // Cells show text (value-list text, Format); typed text is read back into the column's type; a row's edits are kept
-    // pending (DataRowView edit) and committed when another row becomes active, or by Update / UpdateData.
+    // pending (DataRowView edit) and committed when another row becomes active, the grid is left, or by Update / UpdateData.
     public class UltraGrid : Control, ISupportInitialize
     {
         internal readonly DataGridView G = new DataGridView
@@ -600,11 +600,19 @@ namespace Infragistics.Win.UltraWinGrid
             Summarize();
         }
 
-        // The row that was active is left; if its update is refused it becomes active again.
+        // The row that was active is left; if its update is refused it becomes active again, with the focus.
         void LeaveRow(UltraGridRow r)
         {
             active = ActiveRow;
-            if (r != null && r.Index >= 0 && !Update(r)) BeginInvoke((Action)(() => ActiveRow = r));
+            if (r != null && r.Index >= 0 && !Update(r)) BeginInvoke((Action)(() => { ActiveRow = r; G.Focus(); }));
+        }
+
+        // Leaving the grid for another control commits the active row as leaving it for another row does
+        // (its own drop-down list is not another control).
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (!pickDrop.Visible) LeaveRow(active);
         }
 
         bool UpdateActive() => active == null || Update(active);

@@ -56,6 +56,7 @@ namespace Infragistics.Win.Misc
     {
         const int Head = 21;
         bool expanded = true;
+        int place = -1;
 
         public UltraExpandableGroupBox()
         {
@@ -71,8 +72,19 @@ namespace Infragistics.Win.Misc
             set
             {
                 expanded = value;
-                if (value && ExpandedSize.Height > 0) { Size = ExpandedSize; BringToFront(); }
-                else if (!value) Height = Head;
+                if (value && ExpandedSize.Height > 0)
+                {
+                    Size = ExpandedSize;
+                    // In front while open; back to its place in the parent's z-order when closed.
+                    if (Parent != null && place < 0) place = Parent.Controls.GetChildIndex(this);
+                    BringToFront();
+                }
+                else if (!value)
+                {
+                    Height = Head;
+                    if (Parent != null && place >= 0) Parent.Controls.SetChildIndex(this, place);
+                    place = -1;
+                }
                 PerformLayout();
                 Invalidate();
             }
