@@ -11,14 +11,14 @@ namespace DormeVan.Tests
     public class CJobTests
     {
         /// <summary>
-        /// Types one row of values (column, text, column, text ...) into the grid's new-row line.
+        /// Types one row of values (column, text, column, text ...) into the grid's new-row line, then leaves the grid.
         /// </summary>
         private static void AddRow(Form form, string grid, params string[] values)
         {
             UltraGrid rows = Ui.Get<UltraGrid>(form, grid);
             int row = Ui.AddRow(rows);
             for (int i = 0; i < values.Length; i += 2) Ui.Type(rows, row, values[i], values[i + 1]);
-            rows.UpdateData();
+            Ui.Leave(rows);
         }
 
         private static object[] Column(Form form, string grid, string column)
@@ -44,12 +44,9 @@ namespace DormeVan.Tests
                 Ui.Get<UltraCheckEditor>(form, "UCEIsJoinPage").Checked = true;
                 Ui.Get<UltraNumericEditor>(form, "UNEJoinPageAmount").Value = 1;
                 AddRow(form, "UGCJobJoinPage", "CJobJoinPageNum", "JP001");
-                UltraGrid income = Ui.Get<UltraGrid>(form, "UGFeeIncome");
-                int typed = Ui.AddRow(income);
-                foreach (string[] cell in new[] { new[] { "FeeTypeID", "报关费" }, new[] { "CoagentID", "华美" }, new[] { "MoneyTypeID", "人民币" }, new[] { "Amount", "1,234.50" } })
-                    Ui.Type(income, typed, cell[0], cell[1]);
-                Ui.Leave(income);
+                AddRow(form, "UGFeeIncome", "FeeTypeID", "报关费", "CoagentID", "华美", "MoneyTypeID", "人民币", "Amount", "1,234.50");
                 Ui.Click(Ui.Get<Control>(form, "UBFeeInput"));
+                UltraGrid income = Ui.Get<UltraGrid>(form, "UGFeeIncome");
                 Ui.Type(income, 1, "FeeTypeID", "拖车费");
                 Ui.Type(income, 1, "Amount", "100");
                 AddRow(form, "UGFeePayout", "FeeTypeID", "拖车费", "CoagentID", "中远", "MoneyTypeID", "人民币", "Amount", "334.5");
