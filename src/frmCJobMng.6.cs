@@ -434,7 +434,7 @@ namespace DormeVan.WinCustoms
             ultraTab4.Visible = false;
             ultraTab5.Key = "FeeInfo";
             ultraTab5.TabPage = this.ultraTabPageControl3;
-            ultraTab5.Text = "费用信息(&B)";
+            ultraTab5.Text = "费用信息(&F)";
             ultraTab6.Key = "MemoInfo";
             ultraTab6.TabPage = this.ultraTabPageControl5;
             ultraTab6.Text = "备注信息(&M)";

@@ -993,8 +993,9 @@ namespace DormeVan.WinCustoms
                 {
                     //将查询条件显示到表格里面
                     row["Coagent"] = this.UCCoagent.Text;
-                    row["BegDate"] = this.UDTEBeginDate.DateTime;
-                    row["EndDate"] = this.UDTEEndDate.DateTime;
+                    bool allTime = Convert.ToString(this.UOSTimeManner.Value) == "All";
+                    row["BegDate"] = allTime ? (object)DBNull.Value : this.UDTEBeginDate.DateTime;
+                    row["EndDate"] = allTime ? (object)DBNull.Value : this.UDTEEndDate.DateTime;
                     row["JobSite"] = this.UCJobSite.Text;
                     row["JobType"] = this.UCJobType.Text;
                 }
@@ -1021,9 +1022,9 @@ namespace DormeVan.WinCustoms
                     this.ultraGridExcelExport.Export(this.UGList, this.SFDExportFile.FileName);
                     WinMain.Helper.MsgInformation("导出成功！");
                 }
-                catch
+                catch (Exception exp)
                 {
-                    WinMain.Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！");
+                    WinMain.Helper.MsgError("导出失败！" + exp.Message);
                 }
                 
             }

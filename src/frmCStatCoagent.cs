@@ -993,9 +993,9 @@ namespace DormeVan.WinCustoms
                     this.ultraGridExcelExport.Export(this.UGCStatCoagent,this.SFDExportFile.FileName);
                     Helper.MsgInformation("导出成功！");
                 }
-                catch
+                catch (Exception exc)
                 {
-                    Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！");
+                    Helper.MsgError("导出失败！" + exc.Message);
                 }
             }
 		}
@@ -1011,8 +1011,9 @@ namespace DormeVan.WinCustoms
 				dsFile = dsFileCStatCoagent;
                 foreach (DataRow drFile in dsFile.Tables["File"].Rows)
                 {
-                    drFile["BegDate"] = this.UDTEBeginDate.DateTime;
-                    drFile["EndDate"] = this.UDTEEndDate.DateTime;
+                    bool allTime = Convert.ToString(UOSTimeManner.Value) == "All";
+                    drFile["BegDate"] = allTime ? (object)DBNull.Value : this.UDTEBeginDate.DateTime;
+                    drFile["EndDate"] = allTime ? (object)DBNull.Value : this.UDTEEndDate.DateTime;
                     drFile["JobType"] = this.UCCJobType.Text;
                 }
 			}

@@ -1834,6 +1834,12 @@ namespace DormeVan.WinCustoms
                 dsTaxInvoice = DormeVan.WinMain.WebServicesLayer.GetTaxInvoiceByTaxInvoiceID(strTaxInvoiceID1);
                 dsVAccount = DormeVan.WinMain.WebServicesLayer.GetVAccountByCondition(strConditionVACCOUNT1);
                 this.GenTaxInvoiceInfo();
+                foreach (DataRow rowTaxInvoice in dsTaxInvoice.Tables["TaxInvoice"].Rows)
+                {
+                    this.UTETaxInvoiceNo.Text = Convert.ToString(rowTaxInvoice["TaxInvoiceNo"]);
+                    this.UTEPayer.Text = Convert.ToString(rowTaxInvoice["Payer"]);
+                    this.UTEMemo.Text = Convert.ToString(rowTaxInvoice["Memo"]);
+                }
             }
 
             // Binding has to come after generation. GenTaxInvoiceInfo replaces dsTaxInvoiceDetail,

@@ -33,6 +33,7 @@ namespace DormeVan.Tests
                 Assert.Equal("0000 0000 0000 0001", Ui.Text(form, "UTEBankAccount"));
                 Ui.Get<Control>(form, "UTETaxInvoiceNo").Text = "No.0001";
                 Ui.Get<Control>(form, "UTEPayer").Text = "华美贸易有限公司";
+                Ui.Get<Control>(form, "UTEMemo").Text = "十二月运费";
                 Assert.Equal(new[] { "保存成功！" }, Ui.Dialogs(() => Ui.Click(Ui.Get<UltraButton>(form, "UBSave"))));
 
                 DataRow invoice = Ui.Row("SELECT * FROM TaxInvoice WHERE TaxInvoiceNo = @p0", "No.0001");
@@ -52,6 +53,7 @@ namespace DormeVan.Tests
                 Assert.False(Ui.Get<UltraButton>(view, "UBSave").Visible);
                 Assert.Equal(2, Ui.Get<UltraGrid>(view, "UGVAccount").Rows.Count);
                 Assert.Equal("美元 叁佰元伍角", Ui.Text(view, "UTETotalInCapital"));
+                Assert.Equal(new[] { "No.0001", "华美贸易有限公司", "十二月运费" }, new[] { "UTETaxInvoiceNo", "UTEPayer", "UTEMemo" }.Select(field => Ui.Text(view, field)));
                 Assert.Equal(new[] { "确定要作废该发票吗？", "作废成功！" }, Ui.Dialogs(() => Ui.Click(Ui.Get<UltraButton>(view, "UBDisable"))));
                 Assert.True(view.IsDisposed);
                 Assert.Equal("Disabled", Ui.Row("SELECT TaxInvoiceStatusID FROM TaxInvoice WHERE TaxInvoiceID = @p0", id)[0]);
