@@ -59,6 +59,9 @@ namespace DormeVan.Tests
                 Assert.StartsWith("CJ", id);
                 Assert.Empty(Ui.Dialogs(form.Close));
                 Assert.True(form.IsDisposed);
+                System.DateTime today = Helper.GetSysTime().Date;
+                UltraGrid listed = StatisticsTests.Query(Ui.Menu(main, "作业列表"), "UCCoagent", "C1", today, today, "UGList", new System.Collections.Generic.Dictionary<string, decimal>());
+                Assert.Contains(id, listed.Rows.Select(row => row.Cells["CJobID"].Value));
 
                 Form job = main.OpenCJob("M", id);
                 Assert.Equal("E", Ui.Get<UltraCombo>(job, "UCJobType").Value);

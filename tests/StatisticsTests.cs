@@ -22,7 +22,7 @@ namespace DormeVan.Tests
         /// Sets the customer (or none) and the time span (null: 全部时间), queries, and returns the grid with the
         /// sums its footer shows.
         /// </summary>
-        private static UltraGrid Query(Form form, string customerCombo, string customer, DateTime? begin, DateTime? end,
+        internal static UltraGrid Query(Form form, string customerCombo, string customer, DateTime? begin, DateTime? end,
             string gridName, Dictionary<string, decimal> sums, List<string> said = null)
         {
             Ui.Get<UltraCombo>(form, customerCombo).Value = customer;

@@ -268,10 +268,13 @@ namespace DormeVan.WinMain.LocalService
                 return r.ReadToEnd();
         }
 
+        // A date without a time of day is stored as yyyy-MM-dd, so that a client's "BETWEEN 'yyyy-MM-dd' AND 'yyyy-MM-dd'"
+        // takes in its last day, as the server's datetime comparison does.
         static SqliteCommand Cmd(SqliteConnection c, SqliteTransaction tx, string sql, params object[] args)
         {
             var cmd = new SqliteCommand(sql, c, tx);
-            for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i] is DateTime d && d.TimeOfDay == TimeSpan.Zero ? d.ToString("yyyy-MM-dd") : args[i] ?? DBNull.Value);
             return cmd;
         }
 
