@@ -989,11 +989,11 @@ namespace DormeVan.WinCustoms
             try
             {
                 this.dsFile = this.dsStatCJob;
+                bool allTime = Convert.ToString(this.UOSTimeManner.Value) == "All";
                 foreach (DataRow row in this.dsFile.Tables["File"].Rows)
                 {
                     //将查询条件显示到表格里面
                     row["Coagent"] = this.UCCoagent.Text;
-                    bool allTime = Convert.ToString(this.UOSTimeManner.Value) == "All";
                     row["BegDate"] = allTime ? (object)DBNull.Value : this.UDTEBeginDate.DateTime;
                     row["EndDate"] = allTime ? (object)DBNull.Value : this.UDTEEndDate.DateTime;
                     row["JobSite"] = this.UCJobSite.Text;

@@ -1009,9 +1009,9 @@ namespace DormeVan.WinCustoms
             try
 			{
 				dsFile = dsFileCStatCoagent;
+                bool allTime = Convert.ToString(UOSTimeManner.Value) == "All";
                 foreach (DataRow drFile in dsFile.Tables["File"].Rows)
                 {
-                    bool allTime = Convert.ToString(UOSTimeManner.Value) == "All";
                     drFile["BegDate"] = allTime ? (object)DBNull.Value : this.UDTEBeginDate.DateTime;
                     drFile["EndDate"] = allTime ? (object)DBNull.Value : this.UDTEEndDate.DateTime;
                     drFile["JobType"] = this.UCCJobType.Text;
