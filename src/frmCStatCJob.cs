@@ -989,6 +989,7 @@ namespace DormeVan.WinCustoms
             try
             {
                 this.dsFile = this.dsStatCJob;
+                if (this.dsFile == null) return; //未查询时没有可打印的数据
                 bool allTime = Convert.ToString(this.UOSTimeManner.Value) == "All";
                 foreach (DataRow row in this.dsFile.Tables["File"].Rows)
                 {

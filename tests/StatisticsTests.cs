@@ -97,6 +97,7 @@ namespace DormeVan.Tests
             using (frmMain main = Ui.Main())
             {
                 Form form = Ui.Menu(main, "作业列表");
+                Assert.Null(Print(form, "CStatCJob"));
                 UltraGrid grid = Query(form, "UCCoagent", "C1", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "UGList", new Dictionary<string, decimal>());
 
                 string file = Path.Combine(Path.GetTempPath(), "作业列表.xls");
@@ -125,7 +126,7 @@ namespace DormeVan.Tests
         }
 
         /// <summary>
-        /// Chooses 打印预览 from the print button's menu; returns the data of the preview window it opens.
+        /// Chooses 打印预览 from the print button's menu; returns the data of the preview window it opens (null if none).
         /// </summary>
         public static DataTable Print(Form form, string template)
         {
@@ -134,7 +135,7 @@ namespace DormeVan.Tests
                 .Invoke(print, new object[] { new MouseEventArgs(MouseButtons.Left, 1, print.Width - 4, 4, 0) });
             Ui.Click(print);
             Ui.Get<ContextMenuStrip>(print.PopupItem, "menu").Items[0].PerformClick();
-            return Previewed(template).Single();
+            return Previewed(template).SingleOrDefault();
         }
 
         /// <summary>

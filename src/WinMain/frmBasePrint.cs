@@ -7,7 +7,8 @@ namespace DormeVan.WinMain
 {
     /// <summary>
     /// Base of the forms that print: the print button's menu (UTM) runs BuildFileData, then hands
-    /// dsFile's "File" table to the print renderer under the template named by TemplateType.
+    /// dsFile's "File" table, if it gave one, to the print renderer under the template named by
+    /// TemplateType.
     /// </summary>
     public class frmBasePrint : frmBaseMng
     {
@@ -49,6 +50,7 @@ namespace DormeVan.WinMain
         private void Print()
         {
             BuildFileData();
+            if (this.dsFile == null) return;
             new ActiveReports.ReportPreview(this.TemplateType, this.dsFile.Tables["File"]).Show();
         }
     }
