@@ -6,9 +6,11 @@ namespace DormeVan.WinCustoms {
 
 public partial class frmCJobMng {
 	/// <summary>
-	/// Carrier picker shows only ContactName; its value is the hidden CoagentContactID.
+	/// Lays out the carrier contact fields, the container list and the 船务信息 group of the 基本信息 tab,
+	/// then the 报关单信息 tab's goods grid, its 报关资料 check boxes and the first fields of its 报关资料 group.
+	/// The carrier contact picker shows only ContactName; its value is the hidden CoagentContactID.
 	/// </summary>
-	private void InitializeComponentPart3() { 
+	private void InitializeShippingCustomsLayout() { 
       Infragistics.Win.UltraWinGrid.UltraGridBand UCCarrierPIC_InitLayout = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
        Infragistics.Win.UltraWinGrid.UltraGridColumn UCCarrierPIC_InitLayout_T0 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentContactID", 0);
        Infragistics.Win.UltraWinGrid.UltraGridColumn UCCarrierPIC_InitLayout_T1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 1);

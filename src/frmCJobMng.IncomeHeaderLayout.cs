@@ -15,9 +15,10 @@ namespace DormeVan.WinCustoms
         #region Form&成员变量
 
         /// <summary>
-        /// Ends form setup: calls EndInit on each control and ResumeLayout on the form.
+        /// Lays out the income grid, the memo tab, the progress group, the tab control, the header group
+        /// and the form itself, then ends setup: EndInit on each control and ResumeLayout on the form.
         /// </summary>
-        private void InitializeComponentPart5() 
+        private void InitializeIncomeHeaderLayout() 
         {
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand9 
                 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);

@@ -14,8 +14,9 @@ namespace DormeVan.WinCustoms
 	public partial class frmCJobMng : DormeVan.WinMain.frmBaseMng
 	{	
 		/// <summary>
-		/// Builds the form's controls and grids; the rest of setup, starting with UCCustomer,
-		/// continues in InitializeComponentPart2 through Part5.
+		/// Creates the form's controls and lays out the join-page and log grids and the 基本信息 group;
+		/// the rest of the layout, starting with UCCustomer, continues in InitializeCoagentDocumentLayout,
+		/// InitializeShippingCustomsLayout, InitializeDeclarationPayoutLayout and InitializeIncomeHeaderLayout.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -783,10 +784,10 @@ namespace DormeVan.WinCustoms
             // UCCustomer
             // 
             this.UCCustomer.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeCoagentDocumentLayout();
+            this.InitializeShippingCustomsLayout();
+            this.InitializeDeclarationPayoutLayout();
+            this.InitializeIncomeHeaderLayout();
         }
 	}
 }

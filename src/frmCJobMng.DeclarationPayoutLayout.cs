@@ -22,10 +22,11 @@ namespace DormeVan.WinCustoms
     public partial class frmCJobMng : frmBaseMng
     {
         /// <summary>
-        /// Lays out the declaration header and fee tab. Each lookup combo stores a hidden ID column
+        /// Lays out the rest of the 报关资料 group and the start of the fee tab (gross profit,
+        /// payout grid). Each lookup combo stores a hidden ID column
         /// as its value and shows only one name column, without headers.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeDeclarationPayoutLayout()
         {
             this.ultraLabel30.Location = new Point(0x31d, 0x74);
             this.ultraLabel30.Name = "ultraLabel30";

@@ -18,10 +18,12 @@ namespace DormeVan.WinCustoms
         #region Private methods
 
         /// <summary>
-        /// Customer and carrier pickers return CoagentID and show only the short and Chinese names;
-        /// contact pickers return CoagentContactID and show only ContactName.
+        /// Lays out the customer picker and its contact panel, the 单证信息 group, and the carrier picker
+        /// with the start of its contact panel. Customer and carrier pickers return CoagentID and show
+        /// only the short and Chinese names; the customer contact picker returns CoagentContactID and
+        /// shows only ContactName.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeCoagentDocumentLayout()
         {
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
 
