@@ -68,17 +68,17 @@ public partial class frmCJobMng {
       this.UCCarrierPIC.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UCCarrierPIC_InitializeLayout);
       this.UCCarrierPIC.ValueChanged += new System.EventHandler(this.UCCarrierPIC_ValueChanged);
       this.UCCarrierPIC.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.UCCarrierPIC_BeforeDropDown);
-      Infragistics.Win.Appearance dummyArgument = new Infragistics.Win.Appearance();
-      dummyArgument.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel61.Appearance = dummyArgument;
+      Infragistics.Win.Appearance ultraLabel61_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel61_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel61.Appearance = ultraLabel61_Appearance;
       this.ultraLabel61.Location = new System.Drawing.Point(11, 35);
       this.ultraLabel61.Name = "ultraLabel61";
       this.ultraLabel61.Size = new System.Drawing.Size(69, 21);
       this.ultraLabel61.TabIndex = 32;
       this.ultraLabel61.Text = "电  话：";
-      Infragistics.Win.Appearance dummyArgument1 = new Infragistics.Win.Appearance();
-      dummyArgument1.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel60.Appearance = dummyArgument1;
+      Infragistics.Win.Appearance ultraLabel60_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel60_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel60.Appearance = ultraLabel60_Appearance;
       this.ultraLabel60.Location = new System.Drawing.Point(170, 8);
       this.ultraLabel60.Name = "ultraLabel60";
       this.ultraLabel60.Size = new System.Drawing.Size(69, 21);
@@ -89,17 +89,17 @@ public partial class frmCJobMng {
       this.UTECarrierFax.Name = "UTECarrierFax";
       this.UTECarrierFax.Size = new System.Drawing.Size(96, 21);
       this.UTECarrierFax.TabIndex = 5;
-      Infragistics.Win.Appearance dummyArgument2 = new Infragistics.Win.Appearance();
-      dummyArgument2.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel45.Appearance = dummyArgument2;
+      Infragistics.Win.Appearance ultraLabel45_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel45_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel45.Appearance = ultraLabel45_Appearance;
       this.ultraLabel45.Location = new System.Drawing.Point(170, 35);
       this.ultraLabel45.Name = "ultraLabel45";
       this.ultraLabel45.Size = new System.Drawing.Size(69, 21);
       this.ultraLabel45.TabIndex = 39;
       this.ultraLabel45.Text = "传真：";
-      Infragistics.Win.Appearance dummyArgument3 = new Infragistics.Win.Appearance();
-      dummyArgument3.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel62.Appearance = dummyArgument3;
+      Infragistics.Win.Appearance ultraLabel62_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel62_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel62.Appearance = ultraLabel62_Appearance;
       this.ultraLabel62.Location = new System.Drawing.Point(11, 8);
       this.ultraLabel62.Name = "ultraLabel62";
       this.ultraLabel62.Size = new System.Drawing.Size(69, 21);
@@ -115,17 +115,17 @@ public partial class frmCJobMng {
       this.UTECarrierEmail.Name = "UTECarrierEmail";
       this.UTECarrierEmail.Size = new System.Drawing.Size(96, 21);
       this.UTECarrierEmail.TabIndex = 6;
-      Infragistics.Win.Appearance dummyArgument4 = new Infragistics.Win.Appearance();
-      dummyArgument4.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel59.Appearance = dummyArgument4;
+      Infragistics.Win.Appearance ultraLabel59_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel59_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel59.Appearance = ultraLabel59_Appearance;
       this.ultraLabel59.Location = new System.Drawing.Point(11, 62);
       this.ultraLabel59.Name = "ultraLabel59";
       this.ultraLabel59.Size = new System.Drawing.Size(69, 21);
       this.ultraLabel59.TabIndex = 34;
       this.ultraLabel59.Text = "邮  箱：";
-      Infragistics.Win.Appearance dummyArgument5 = new Infragistics.Win.Appearance();
-      dummyArgument5.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel58.Appearance = dummyArgument5;
+      Infragistics.Win.Appearance ultraLabel58_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel58_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel58.Appearance = ultraLabel58_Appearance;
       this.ultraLabel58.Location = new System.Drawing.Point(175, 62);
       this.ultraLabel58.Name = "ultraLabel58";
       this.ultraLabel58.Size = new System.Drawing.Size(69, 21);
@@ -215,17 +215,17 @@ public partial class frmCJobMng {
       this.UDTEClosingDate.Size = new System.Drawing.Size(109, 21);
       this.UDTEClosingDate.TabIndex = 4;
       this.UDTEClosingDate.Value = new System.DateTime(2004, 5, 26, 0, 0, 0, 0);
-      Infragistics.Win.Appearance dummyArgument6 = new Infragistics.Win.Appearance();
-      dummyArgument6.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel69.Appearance = dummyArgument6;
+      Infragistics.Win.Appearance ultraLabel69_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel69_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel69.Appearance = ultraLabel69_Appearance;
       this.ultraLabel69.Location = new System.Drawing.Point(160, 57);
       this.ultraLabel69.Name = "ultraLabel69";
       this.ultraLabel69.Size = new System.Drawing.Size(91, 21);
       this.ultraLabel69.TabIndex = 47;
       this.ultraLabel69.Text = "截 关 时 间：";
-      Infragistics.Win.Appearance dummyArgument7 = new Infragistics.Win.Appearance();
-      dummyArgument7.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel68.Appearance = dummyArgument7;
+      Infragistics.Win.Appearance ultraLabel68_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel68_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel68.Appearance = ultraLabel68_Appearance;
       this.ultraLabel68.Location = new System.Drawing.Point(160, 34);
       this.ultraLabel68.Name = "ultraLabel68";
       this.ultraLabel68.Size = new System.Drawing.Size(89, 21);
@@ -236,17 +236,17 @@ public partial class frmCJobMng {
       this.UTEShippingLine.Name = "UTEShippingLine";
       this.UTEShippingLine.Size = new System.Drawing.Size(102, 21);
       this.UTEShippingLine.TabIndex = 2;
-      Infragistics.Win.Appearance dummyArgument8 = new Infragistics.Win.Appearance();
-      dummyArgument8.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel63.Appearance = dummyArgument8;
+      Infragistics.Win.Appearance ultraLabel63_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel63_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel63.Appearance = ultraLabel63_Appearance;
       this.ultraLabel63.Location = new System.Drawing.Point(8, 34);
       this.ultraLabel63.Name = "ultraLabel63";
       this.ultraLabel63.Size = new System.Drawing.Size(94, 21);
       this.ultraLabel63.TabIndex = 41;
       this.ultraLabel63.Text = "船  名：";
-      Infragistics.Win.Appearance dummyArgument9 = new Infragistics.Win.Appearance();
-      dummyArgument9.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel64.Appearance = dummyArgument9;
+      Infragistics.Win.Appearance ultraLabel64_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel64_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel64.Appearance = ultraLabel64_Appearance;
       this.ultraLabel64.Location = new System.Drawing.Point(8, 57);
       this.ultraLabel64.Name = "ultraLabel64";
       this.ultraLabel64.Size = new System.Drawing.Size(72, 21);
@@ -257,9 +257,9 @@ public partial class frmCJobMng {
       this.UTESequence.Name = "UTESequence";
       this.UTESequence.Size = new System.Drawing.Size(290, 21);
       this.UTESequence.TabIndex = 0;
-      Infragistics.Win.Appearance dummyArgument10 = new Infragistics.Win.Appearance();
-      dummyArgument10.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel25.Appearance = dummyArgument10;
+      Infragistics.Win.Appearance ultraLabel25_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel25_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel25.Appearance = ultraLabel25_Appearance;
       this.ultraLabel25.Location = new System.Drawing.Point(8, 12);
       this.ultraLabel25.Name = "ultraLabel25";
       this.ultraLabel25.Size = new System.Drawing.Size(66, 21);
@@ -276,19 +276,19 @@ public partial class frmCJobMng {
       this.UTEContainerVolume.ReadOnly = true;
       this.UTEContainerVolume.Size = new System.Drawing.Size(85, 21);
       this.UTEContainerVolume.TabIndex = 4;
-      Infragistics.Win.Appearance dummyArgument11 = new Infragistics.Win.Appearance();
-      dummyArgument11.TextHAlign = Infragistics.Win.HAlign.Center;
-      dummyArgument11.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ultraLabel37.Appearance = dummyArgument11;
+      Infragistics.Win.Appearance ultraLabel37_Appearance = new Infragistics.Win.Appearance();
+      ultraLabel37_Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
+      ultraLabel37_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ultraLabel37.Appearance = ultraLabel37_Appearance;
       this.ultraLabel37.Location = new System.Drawing.Point(176, 134);
       this.ultraLabel37.Name = "ultraLabel37";
       this.ultraLabel37.Size = new System.Drawing.Size(79, 21);
       this.ultraLabel37.TabIndex = 49;
       this.ultraLabel37.Text = "车牌/封条号:";
-      Infragistics.Win.Appearance dummyArgument12 = new Infragistics.Win.Appearance();
-      dummyArgument12.TextHAlign = Infragistics.Win.HAlign.Center;
-      dummyArgument12.TextVAlign = Infragistics.Win.VAlign.Middle;
-      this.ULVolume.Appearance = dummyArgument12;
+      Infragistics.Win.Appearance ULVolume_Appearance = new Infragistics.Win.Appearance();
+      ULVolume_Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
+      ULVolume_Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
+      this.ULVolume.Appearance = ULVolume_Appearance;
       this.ULVolume.Location = new System.Drawing.Point(58, 134);
       this.ULVolume.Name = "ULVolume";
       this.ULVolume.Size = new System.Drawing.Size(42, 21);
@@ -304,11 +304,11 @@ public partial class frmCJobMng {
       this.ultraTabPageControl2.Name = "ultraTabPageControl2";
       this.ultraTabPageControl2.Size = new System.Drawing.Size(777, 388);
       this.UBPrintCustomsDoc.Anchor = System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Right;
-      Infragistics.Win.Appearance dummyArgument13 = new Infragistics.Win.Appearance();
-      dummyArgument13.ImageAlpha = Infragistics.Win.Alpha.Transparent;
-      dummyArgument13.ImageHAlign = Infragistics.Win.HAlign.Left;
-      dummyArgument13.ImageVAlign = Infragistics.Win.VAlign.Middle;
-      this.UBPrintCustomsDoc.Appearance = dummyArgument13;
+      Infragistics.Win.Appearance UBPrintCustomsDoc_Appearance = new Infragistics.Win.Appearance();
+      UBPrintCustomsDoc_Appearance.ImageAlpha = Infragistics.Win.Alpha.Transparent;
+      UBPrintCustomsDoc_Appearance.ImageHAlign = Infragistics.Win.HAlign.Left;
+      UBPrintCustomsDoc_Appearance.ImageVAlign = Infragistics.Win.VAlign.Middle;
+      this.UBPrintCustomsDoc.Appearance = UBPrintCustomsDoc_Appearance;
       this.UBPrintCustomsDoc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
       this.UBPrintCustomsDoc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
       this.UBPrintCustomsDoc.Location = new System.Drawing.Point(663, 12);
@@ -317,80 +317,80 @@ public partial class frmCJobMng {
       this.UBPrintCustomsDoc.TabIndex = 4;
       this.UBPrintCustomsDoc.Text = "打印报关单";
       this.UGGoods1.Anchor = System.Windows.Forms.AnchorStyles.Left|System.Windows.Forms.AnchorStyles.Right|System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Bottom; 
-      Infragistics.Win.UltraWinGrid.UltraGridBand goodsItem1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T0 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CommodityID", 0);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("JobID", 1);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ItemSN", 2);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CommodityCode", 3);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CommodityName", 4);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Specs", 5);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Amount", 6);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Unit", 7);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryID", 8);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UnitPrice", 9);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TotalPrice", 10);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeID", 11);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TaxThing", 12);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn goodsItem1_T13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 13);
-      goodsItem1_T0.Header.VisiblePosition = 0;
-      goodsItem1_T0.Hidden = true;
-      goodsItem1_T0.Width = 17;
-      goodsItem1_T1.Header.VisiblePosition = 1;
-      goodsItem1_T1.Hidden = true;
-      goodsItem1_T1.Width = 59;
-      goodsItem1_T2.Header.Caption = "项号";
-      goodsItem1_T2.Header.VisiblePosition = 2;
-      goodsItem1_T2.Width = 26;
-      goodsItem1_T3.Header.Caption = "商品编号";
-      goodsItem1_T3.Header.VisiblePosition = 3;
-      goodsItem1_T3.Width = 89;
-      goodsItem1_T4.Header.Caption = "商品名称";
-      goodsItem1_T4.Header.VisiblePosition = 4;
-      goodsItem1_T4.Width = 113;
-      goodsItem1_T5.Header.Caption = "规格";
-      goodsItem1_T5.Header.VisiblePosition = 5;
-      goodsItem1_T5.Width = 67;
-      goodsItem1_T6.Header.Caption = "数量";
-      goodsItem1_T6.Header.VisiblePosition = 6;
-      goodsItem1_T6.Width = 49;
-      goodsItem1_T7.Header.Caption = "单位";
-      goodsItem1_T7.Header.VisiblePosition = 7;
-      goodsItem1_T7.Width = 55;
-      goodsItem1_T8.Header.Caption = "国家";
-      goodsItem1_T8.Header.VisiblePosition = 8;
-      goodsItem1_T8.Width = 68;
-      goodsItem1_T9.Header.Caption = "单价";
-      goodsItem1_T9.Header.VisiblePosition = 9;
-      goodsItem1_T9.Width = 78;
-      goodsItem1_T10.Header.Caption = "总价";
-      goodsItem1_T10.Header.VisiblePosition = 10;
-      goodsItem1_T10.Width = 78;
-      goodsItem1_T11.Header.Caption = "币种";
-      goodsItem1_T11.Header.VisiblePosition = 11;
-      goodsItem1_T11.Width = 78;
-      goodsItem1_T12.Header.Caption = "征免";
-      goodsItem1_T12.Header.VisiblePosition = 12;
-      goodsItem1_T12.Width = 119;
-      goodsItem1_T13.Header.Caption = "备注";
-      goodsItem1_T13.Header.VisiblePosition = 13;
-      goodsItem1_T13.Hidden = true;
-      goodsItem1_T13.Width = 69;
-      goodsItem1.Columns.AddRange(new object[] {
-            goodsItem1_T0,
-            goodsItem1_T1,
-            goodsItem1_T2,
-            goodsItem1_T3,
-            goodsItem1_T4,
-            goodsItem1_T5,
-            goodsItem1_T6,
-            goodsItem1_T7,
-            goodsItem1_T8,
-            goodsItem1_T9,
-            goodsItem1_T10,
-            goodsItem1_T11,
-            goodsItem1_T12,
-            goodsItem1_T13});
-      this.UGGoods1.DisplayLayout.BandsSerializer.Add(goodsItem1);
+      Infragistics.Win.UltraWinGrid.UltraGridBand UGGoods1_InitLayout = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T0 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CommodityID", 0);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("JobID", 1);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ItemSN", 2);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CommodityCode", 3);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CommodityName", 4);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Specs", 5);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Amount", 6);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Unit", 7);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryID", 8);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UnitPrice", 9);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TotalPrice", 10);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MoneyTypeID", 11);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TaxThing", 12);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UGGoods1_InitLayout_T13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 13);
+      UGGoods1_InitLayout_T0.Header.VisiblePosition = 0;
+      UGGoods1_InitLayout_T0.Hidden = true;
+      UGGoods1_InitLayout_T0.Width = 17;
+      UGGoods1_InitLayout_T1.Header.VisiblePosition = 1;
+      UGGoods1_InitLayout_T1.Hidden = true;
+      UGGoods1_InitLayout_T1.Width = 59;
+      UGGoods1_InitLayout_T2.Header.Caption = "项号";
+      UGGoods1_InitLayout_T2.Header.VisiblePosition = 2;
+      UGGoods1_InitLayout_T2.Width = 26;
+      UGGoods1_InitLayout_T3.Header.Caption = "商品编号";
+      UGGoods1_InitLayout_T3.Header.VisiblePosition = 3;
+      UGGoods1_InitLayout_T3.Width = 89;
+      UGGoods1_InitLayout_T4.Header.Caption = "商品名称";
+      UGGoods1_InitLayout_T4.Header.VisiblePosition = 4;
+      UGGoods1_InitLayout_T4.Width = 113;
+      UGGoods1_InitLayout_T5.Header.Caption = "规格";
+      UGGoods1_InitLayout_T5.Header.VisiblePosition = 5;
+      UGGoods1_InitLayout_T5.Width = 67;
+      UGGoods1_InitLayout_T6.Header.Caption = "数量";
+      UGGoods1_InitLayout_T6.Header.VisiblePosition = 6;
+      UGGoods1_InitLayout_T6.Width = 49;
+      UGGoods1_InitLayout_T7.Header.Caption = "单位";
+      UGGoods1_InitLayout_T7.Header.VisiblePosition = 7;
+      UGGoods1_InitLayout_T7.Width = 55;
+      UGGoods1_InitLayout_T8.Header.Caption = "国家";
+      UGGoods1_InitLayout_T8.Header.VisiblePosition = 8;
+      UGGoods1_InitLayout_T8.Width = 68;
+      UGGoods1_InitLayout_T9.Header.Caption = "单价";
+      UGGoods1_InitLayout_T9.Header.VisiblePosition = 9;
+      UGGoods1_InitLayout_T9.Width = 78;
+      UGGoods1_InitLayout_T10.Header.Caption = "总价";
+      UGGoods1_InitLayout_T10.Header.VisiblePosition = 10;
+      UGGoods1_InitLayout_T10.Width = 78;
+      UGGoods1_InitLayout_T11.Header.Caption = "币种";
+      UGGoods1_InitLayout_T11.Header.VisiblePosition = 11;
+      UGGoods1_InitLayout_T11.Width = 78;
+      UGGoods1_InitLayout_T12.Header.Caption = "征免";
+      UGGoods1_InitLayout_T12.Header.VisiblePosition = 12;
+      UGGoods1_InitLayout_T12.Width = 119;
+      UGGoods1_InitLayout_T13.Header.Caption = "备注";
+      UGGoods1_InitLayout_T13.Header.VisiblePosition = 13;
+      UGGoods1_InitLayout_T13.Hidden = true;
+      UGGoods1_InitLayout_T13.Width = 69;
+      UGGoods1_InitLayout.Columns.AddRange(new object[] {
+            UGGoods1_InitLayout_T0,
+            UGGoods1_InitLayout_T1,
+            UGGoods1_InitLayout_T2,
+            UGGoods1_InitLayout_T3,
+            UGGoods1_InitLayout_T4,
+            UGGoods1_InitLayout_T5,
+            UGGoods1_InitLayout_T6,
+            UGGoods1_InitLayout_T7,
+            UGGoods1_InitLayout_T8,
+            UGGoods1_InitLayout_T9,
+            UGGoods1_InitLayout_T10,
+            UGGoods1_InitLayout_T11,
+            UGGoods1_InitLayout_T12,
+            UGGoods1_InitLayout_T13});
+      this.UGGoods1.DisplayLayout.BandsSerializer.Add(UGGoods1_InitLayout);
       this.UGGoods1.DisplayLayout.Override.SummaryFooterCaptionVisible = Infragistics.Win.DefaultableBoolean.False;
       this.UGGoods1.Location = new System.Drawing.Point(7, 285);
       this.UGGoods1.Name = "UGGoods1";
@@ -615,26 +615,26 @@ public partial class frmCJobMng {
       this.ultraLabel34.TabIndex = 55;
       this.ultraLabel34.Text = "毛重：";
       this.UCPackType1.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-      Infragistics.Win.UltraWinGrid.UltraGridBand UCPackType1_cmbSend = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_cmbSend_T0 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_cmbSend_T1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Code", 1);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_cmbSend_T2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Def", 2);
-       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_cmbSend_T3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 3);
-      UCPackType1_cmbSend.ColHeadersVisible = false;
-      UCPackType1_cmbSend_T0.Header.VisiblePosition = 0;
-      UCPackType1_cmbSend_T0.Hidden = true;
-      UCPackType1_cmbSend_T1.Header.VisiblePosition = 1;
-      UCPackType1_cmbSend_T1.Hidden = true;
-      UCPackType1_cmbSend_T2.Header.VisiblePosition = 2;
-      UCPackType1_cmbSend_T2.Width = 100;
-      UCPackType1_cmbSend_T3.Header.VisiblePosition = 3;
-      UCPackType1_cmbSend_T3.Hidden = true;
-      UCPackType1_cmbSend.Columns.AddRange(new object[] {
-            UCPackType1_cmbSend_T0,
-            UCPackType1_cmbSend_T1,
-            UCPackType1_cmbSend_T2,
-            UCPackType1_cmbSend_T3});
-      this.UCPackType1.DisplayLayout.BandsSerializer.Add(UCPackType1_cmbSend);
+      Infragistics.Win.UltraWinGrid.UltraGridBand UCPackType1_InitLayout = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_InitLayout_T0 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_InitLayout_T1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Code", 1);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_InitLayout_T2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Def", 2);
+       Infragistics.Win.UltraWinGrid.UltraGridColumn UCPackType1_InitLayout_T3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 3);
+      UCPackType1_InitLayout.ColHeadersVisible = false;
+      UCPackType1_InitLayout_T0.Header.VisiblePosition = 0;
+      UCPackType1_InitLayout_T0.Hidden = true;
+      UCPackType1_InitLayout_T1.Header.VisiblePosition = 1;
+      UCPackType1_InitLayout_T1.Hidden = true;
+      UCPackType1_InitLayout_T2.Header.VisiblePosition = 2;
+      UCPackType1_InitLayout_T2.Width = 100;
+      UCPackType1_InitLayout_T3.Header.VisiblePosition = 3;
+      UCPackType1_InitLayout_T3.Hidden = true;
+      UCPackType1_InitLayout.Columns.AddRange(new object[] {
+            UCPackType1_InitLayout_T0,
+            UCPackType1_InitLayout_T1,
+            UCPackType1_InitLayout_T2,
+            UCPackType1_InitLayout_T3});
+      this.UCPackType1.DisplayLayout.BandsSerializer.Add(UCPackType1_InitLayout);
       this.UCPackType1.DisplayMember = "";
       this.UCPackType1.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
       this.UCPackType1.Location = new System.Drawing.Point(512, 137);
