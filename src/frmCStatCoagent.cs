@@ -78,12 +78,12 @@ namespace DormeVan.WinCustoms
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UGCStatCoagent_Layout = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UGCStatCoagent_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UGCStatCoagent_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UGCStatCoagent_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 2);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UGCStatCoagent_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 3);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UGCStatCoagent_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
+			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UCCJobType = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UCCJobType = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UCCJobType = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UCCJobType = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 2);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UCCJobType = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 3);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UCCJobType = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
 			Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
@@ -128,67 +128,67 @@ namespace DormeVan.WinCustoms
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmCStatCoagent));
 			Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentShort", 1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameCN", 2);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameEN", 3);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCustomer", 4);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_5_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsAgent", 5);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_6_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCarrier", 6);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_7_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCargo", 7);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_8_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCustomsBroker", 8);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_9_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsTruck", 9);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_10_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsExpressCompany", 10);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_11_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsSpecial", 11);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_12_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsOther", 12);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_13_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentBank", 13);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_14_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentAccount", 14);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_15_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentAddressCN", 15);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_16_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentAddressEN", 16);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_17_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 17);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_18_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentStatusID", 18);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_19_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 19);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_20_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryID", 20);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_21_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Principal", 21);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_22_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Creator", 22);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_23_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CreateTime", 23);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_24_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsShipper", 24);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_25_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsConsignee", 25);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_26_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsBranch", 26);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_27_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TimeStamp", 27);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_28_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateID", 28);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_29_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateTime", 29);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_30_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID", 30);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_31_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("InvoiceHeader", 31);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_32_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Region", 32);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_33_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ProductInfo", 33);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_34_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CreditAmount", 34);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_35_UGCStatCoagent_FileLayout_Layout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCustomerCustoms", 35);
+			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentShort", 1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameCN", 2);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameEN", 3);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCustomer", 4);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_5_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsAgent", 5);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_6_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCarrier", 6);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_7_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCargo", 7);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_8_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCustomsBroker", 8);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_9_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsTruck", 9);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_10_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsExpressCompany", 10);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_11_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsSpecial", 11);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_12_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsOther", 12);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_13_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentBank", 13);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_14_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentAccount", 14);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_15_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentAddressCN", 15);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_16_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentAddressEN", 16);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_17_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 17);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_18_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentStatusID", 18);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_19_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 19);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_20_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CountryID", 20);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_21_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Principal", 21);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_22_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Creator", 22);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_23_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CreateTime", 23);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_24_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsShipper", 24);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_25_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsConsignee", 25);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_26_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsBranch", 26);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_27_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TimeStamp", 27);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_28_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateID", 28);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_29_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateTime", 29);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_30_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FSID", 30);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_31_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("InvoiceHeader", 31);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_32_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Region", 32);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_33_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ProductInfo", 33);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_34_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CreditAmount", 34);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_35_UCCustomer = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsCustomerCustoms", 35);
 			Infragistics.Win.Appearance appearance71 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 2);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchName", 3);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Address", 4);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_5_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchManager", 5);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_6_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TEL", 6);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_7_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FAX", 7);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_8_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Mobile", 8);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_9_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Email", 9);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_10_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchShort", 10);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_11_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchNameEN", 11);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_12_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AddressEN", 12);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_13_UGCStatCoagent_UCCustomeroup = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountBranchID", 13);
+			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 0);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 2);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchName", 3);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Address", 4);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_5_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchManager", 5);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_6_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TEL", 6);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_7_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FAX", 7);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_8_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Mobile", 8);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_9_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Email", 9);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_10_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchShort", 10);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_11_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchNameEN", 11);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_12_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AddressEN", 12);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_13_UCBranch = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountBranchID", 13);
 			Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UGCStatCoagent_UCBranchout = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UGCStatCoagent_UCBranchout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UGCStatCoagent_UCBranchout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 1);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UGCStatCoagent_UCBranchout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 2);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UGCStatCoagent_UCBranchout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 3);
-			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UGCStatCoagent_UCBranchout = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
+			Infragistics.Win.UltraWinGrid.UltraGridBand _Band_0_UCJobSite = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_0_UCJobSite = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_1_UCJobSite = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 1);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_2_UCJobSite = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 2);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_3_UCJobSite = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 3);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn _Column_4_UCJobSite = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.UCJobSite = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
@@ -267,23 +267,23 @@ namespace DormeVan.WinCustoms
 			// UCJobSite
 			// 
 			this.UCJobSite.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-			_Band_0_UGCStatCoagent_UCBranchout.ColHeadersVisible = false;
-			_Column_0_UGCStatCoagent_UCBranchout.Header.VisiblePosition = 0;
-			_Column_0_UGCStatCoagent_UCBranchout.Hidden = true;
-			_Column_1_UGCStatCoagent_UCBranchout.Header.VisiblePosition = 2;
-			_Column_1_UGCStatCoagent_UCBranchout.Hidden = true;
-			_Column_2_UGCStatCoagent_UCBranchout.Header.VisiblePosition = 1;
-			_Column_3_UGCStatCoagent_UCBranchout.Header.VisiblePosition = 3;
-			_Column_3_UGCStatCoagent_UCBranchout.Hidden = true;
-			_Column_4_UGCStatCoagent_UCBranchout.Header.VisiblePosition = 4;
-			_Column_4_UGCStatCoagent_UCBranchout.Hidden = true;
-			_Band_0_UGCStatCoagent_UCBranchout.Columns.AddRange(new object[] {
-			_Column_0_UGCStatCoagent_UCBranchout,
-			_Column_1_UGCStatCoagent_UCBranchout,
-			_Column_2_UGCStatCoagent_UCBranchout,
-			_Column_3_UGCStatCoagent_UCBranchout,
-			_Column_4_UGCStatCoagent_UCBranchout});
-			this.UCJobSite.DisplayLayout.BandsSerializer.Add(_Band_0_UGCStatCoagent_UCBranchout);
+			_Band_0_UCJobSite.ColHeadersVisible = false;
+			_Column_0_UCJobSite.Header.VisiblePosition = 0;
+			_Column_0_UCJobSite.Hidden = true;
+			_Column_1_UCJobSite.Header.VisiblePosition = 2;
+			_Column_1_UCJobSite.Hidden = true;
+			_Column_2_UCJobSite.Header.VisiblePosition = 1;
+			_Column_3_UCJobSite.Header.VisiblePosition = 3;
+			_Column_3_UCJobSite.Hidden = true;
+			_Column_4_UCJobSite.Header.VisiblePosition = 4;
+			_Column_4_UCJobSite.Hidden = true;
+			_Band_0_UCJobSite.Columns.AddRange(new object[] {
+			_Column_0_UCJobSite,
+			_Column_1_UCJobSite,
+			_Column_2_UCJobSite,
+			_Column_3_UCJobSite,
+			_Column_4_UCJobSite});
+			this.UCJobSite.DisplayLayout.BandsSerializer.Add(_Band_0_UCJobSite);
 			this.UCJobSite.DisplayMember = "";
 			this.UCJobSite.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
 			this.UCJobSite.Location = new System.Drawing.Point(60, 48);
@@ -305,23 +305,23 @@ namespace DormeVan.WinCustoms
 			// UCCJobType
 			// 
 			this.UCCJobType.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-			_Band_0_UGCStatCoagent_Layout.ColHeadersVisible = false;
-			_Column_0_UGCStatCoagent_Layout.Header.VisiblePosition = 0;
-			_Column_0_UGCStatCoagent_Layout.Hidden = true;
-			_Column_1_UGCStatCoagent_Layout.Header.VisiblePosition = 1;
-			_Column_2_UGCStatCoagent_Layout.Header.VisiblePosition = 2;
-			_Column_2_UGCStatCoagent_Layout.Hidden = true;
-			_Column_3_UGCStatCoagent_Layout.Header.VisiblePosition = 3;
-			_Column_3_UGCStatCoagent_Layout.Hidden = true;
-			_Column_4_UGCStatCoagent_Layout.Header.VisiblePosition = 4;
-			_Column_4_UGCStatCoagent_Layout.Hidden = true;
-			_Band_0_UGCStatCoagent_Layout.Columns.AddRange(new object[] {
-			_Column_0_UGCStatCoagent_Layout,
-			_Column_1_UGCStatCoagent_Layout,
-			_Column_2_UGCStatCoagent_Layout,
-			_Column_3_UGCStatCoagent_Layout,
-			_Column_4_UGCStatCoagent_Layout});
-			this.UCCJobType.DisplayLayout.BandsSerializer.Add(_Band_0_UGCStatCoagent_Layout);
+			_Band_0_UCCJobType.ColHeadersVisible = false;
+			_Column_0_UCCJobType.Header.VisiblePosition = 0;
+			_Column_0_UCCJobType.Hidden = true;
+			_Column_1_UCCJobType.Header.VisiblePosition = 1;
+			_Column_2_UCCJobType.Header.VisiblePosition = 2;
+			_Column_2_UCCJobType.Hidden = true;
+			_Column_3_UCCJobType.Header.VisiblePosition = 3;
+			_Column_3_UCCJobType.Hidden = true;
+			_Column_4_UCCJobType.Header.VisiblePosition = 4;
+			_Column_4_UCCJobType.Hidden = true;
+			_Band_0_UCCJobType.Columns.AddRange(new object[] {
+			_Column_0_UCCJobType,
+			_Column_1_UCCJobType,
+			_Column_2_UCCJobType,
+			_Column_3_UCCJobType,
+			_Column_4_UCCJobType});
+			this.UCCJobType.DisplayLayout.BandsSerializer.Add(_Band_0_UCCJobType);
 			this.UCCJobType.DisplayMember = "";
 			this.UCCJobType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
 			this.UCCJobType.Location = new System.Drawing.Point(60, 22);
@@ -343,53 +343,53 @@ namespace DormeVan.WinCustoms
 			// UCBranch
 			// 
 			this.UCBranch.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-			_Band_0_UGCStatCoagent_UCCustomeroup.ColHeadersVisible = false;
-			_Column_0_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 12;
-			_Column_0_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_1_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 0;
-			_Column_1_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_2_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 8;
-			_Column_2_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_3_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 1;
-			_Column_3_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_3_UGCStatCoagent_UCCustomeroup.Width = 208;
-			_Column_4_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 2;
-			_Column_4_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_5_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 3;
-			_Column_5_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_6_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 4;
-			_Column_6_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_7_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 5;
-			_Column_7_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_8_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 6;
-			_Column_8_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_9_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 7;
-			_Column_9_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_10_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 9;
-			_Column_10_UGCStatCoagent_UCCustomeroup.Width = 192;
-			_Column_11_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 10;
-			_Column_11_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_12_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 11;
-			_Column_12_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Column_13_UGCStatCoagent_UCCustomeroup.Header.VisiblePosition = 13;
-			_Column_13_UGCStatCoagent_UCCustomeroup.Hidden = true;
-			_Band_0_UGCStatCoagent_UCCustomeroup.Columns.AddRange(new object[] {
-			_Column_0_UGCStatCoagent_UCCustomeroup,
-			_Column_1_UGCStatCoagent_UCCustomeroup,
-			_Column_2_UGCStatCoagent_UCCustomeroup,
-			_Column_3_UGCStatCoagent_UCCustomeroup,
-			_Column_4_UGCStatCoagent_UCCustomeroup,
-			_Column_5_UGCStatCoagent_UCCustomeroup,
-			_Column_6_UGCStatCoagent_UCCustomeroup,
-			_Column_7_UGCStatCoagent_UCCustomeroup,
-			_Column_8_UGCStatCoagent_UCCustomeroup,
-			_Column_9_UGCStatCoagent_UCCustomeroup,
-			_Column_10_UGCStatCoagent_UCCustomeroup,
-			_Column_11_UGCStatCoagent_UCCustomeroup,
-			_Column_12_UGCStatCoagent_UCCustomeroup,
-			_Column_13_UGCStatCoagent_UCCustomeroup});
-			_Band_0_UGCStatCoagent_UCCustomeroup.SummaryFooterCaption = "Grand Summaries";
-			this.UCBranch.DisplayLayout.BandsSerializer.Add(_Band_0_UGCStatCoagent_UCCustomeroup);
+			_Band_0_UCBranch.ColHeadersVisible = false;
+			_Column_0_UCBranch.Header.VisiblePosition = 12;
+			_Column_0_UCBranch.Hidden = true;
+			_Column_1_UCBranch.Header.VisiblePosition = 0;
+			_Column_1_UCBranch.Hidden = true;
+			_Column_2_UCBranch.Header.VisiblePosition = 8;
+			_Column_2_UCBranch.Hidden = true;
+			_Column_3_UCBranch.Header.VisiblePosition = 1;
+			_Column_3_UCBranch.Hidden = true;
+			_Column_3_UCBranch.Width = 208;
+			_Column_4_UCBranch.Header.VisiblePosition = 2;
+			_Column_4_UCBranch.Hidden = true;
+			_Column_5_UCBranch.Header.VisiblePosition = 3;
+			_Column_5_UCBranch.Hidden = true;
+			_Column_6_UCBranch.Header.VisiblePosition = 4;
+			_Column_6_UCBranch.Hidden = true;
+			_Column_7_UCBranch.Header.VisiblePosition = 5;
+			_Column_7_UCBranch.Hidden = true;
+			_Column_8_UCBranch.Header.VisiblePosition = 6;
+			_Column_8_UCBranch.Hidden = true;
+			_Column_9_UCBranch.Header.VisiblePosition = 7;
+			_Column_9_UCBranch.Hidden = true;
+			_Column_10_UCBranch.Header.VisiblePosition = 9;
+			_Column_10_UCBranch.Width = 192;
+			_Column_11_UCBranch.Header.VisiblePosition = 10;
+			_Column_11_UCBranch.Hidden = true;
+			_Column_12_UCBranch.Header.VisiblePosition = 11;
+			_Column_12_UCBranch.Hidden = true;
+			_Column_13_UCBranch.Header.VisiblePosition = 13;
+			_Column_13_UCBranch.Hidden = true;
+			_Band_0_UCBranch.Columns.AddRange(new object[] {
+			_Column_0_UCBranch,
+			_Column_1_UCBranch,
+			_Column_2_UCBranch,
+			_Column_3_UCBranch,
+			_Column_4_UCBranch,
+			_Column_5_UCBranch,
+			_Column_6_UCBranch,
+			_Column_7_UCBranch,
+			_Column_8_UCBranch,
+			_Column_9_UCBranch,
+			_Column_10_UCBranch,
+			_Column_11_UCBranch,
+			_Column_12_UCBranch,
+			_Column_13_UCBranch});
+			_Band_0_UCBranch.SummaryFooterCaption = "Grand Summaries";
+			this.UCBranch.DisplayLayout.BandsSerializer.Add(_Band_0_UCBranch);
 			this.UCBranch.DisplayMember = "";
 			this.UCBranch.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
 			this.UCBranch.Location = new System.Drawing.Point(184, 22);
@@ -413,120 +413,120 @@ namespace DormeVan.WinCustoms
 			// UCCustomer
 			// 
 			this.UCCustomer.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-			_Column_0_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 0;
-			_Column_0_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_1_UGCStatCoagent_FileLayout_Layout.Header.Caption = "简称";
-			_Column_1_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 1;
-			_Column_1_UGCStatCoagent_FileLayout_Layout.Width = 150;
-			_Column_2_UGCStatCoagent_FileLayout_Layout.Header.Caption = "中文全称";
-			_Column_2_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 2;
-			_Column_2_UGCStatCoagent_FileLayout_Layout.Width = 250;
-			_Column_3_UGCStatCoagent_FileLayout_Layout.Header.Caption = "名称(英文)";
-			_Column_3_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 3;
-			_Column_3_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_4_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 4;
-			_Column_4_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_5_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 5;
-			_Column_5_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_6_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 6;
-			_Column_6_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_7_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 7;
-			_Column_7_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_8_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 8;
-			_Column_8_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_9_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 9;
-			_Column_9_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_10_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 10;
-			_Column_10_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_11_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 11;
-			_Column_11_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_12_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 12;
-			_Column_12_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_13_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 13;
-			_Column_13_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_14_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 14;
-			_Column_14_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_15_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 15;
-			_Column_15_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_16_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 16;
-			_Column_16_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_17_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 17;
-			_Column_17_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_18_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 18;
-			_Column_18_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_19_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 19;
-			_Column_19_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_20_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 20;
-			_Column_20_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_21_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 23;
-			_Column_21_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_22_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 24;
-			_Column_22_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_23_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 25;
-			_Column_23_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_24_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 21;
-			_Column_24_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_25_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 22;
-			_Column_25_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_26_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 26;
-			_Column_26_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_27_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 27;
-			_Column_27_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_28_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 28;
-			_Column_28_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_29_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 29;
-			_Column_29_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_30_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 30;
-			_Column_30_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_31_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 31;
-			_Column_31_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_32_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 32;
-			_Column_32_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_33_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 33;
-			_Column_33_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_34_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 34;
-			_Column_34_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Column_35_UGCStatCoagent_FileLayout_Layout.Header.VisiblePosition = 35;
-			_Column_35_UGCStatCoagent_FileLayout_Layout.Hidden = true;
-			_Band_0_UGCStatCoagent_FileLayout_Layout.Columns.AddRange(new object[] {
-			_Column_0_UGCStatCoagent_FileLayout_Layout,
-			_Column_1_UGCStatCoagent_FileLayout_Layout,
-			_Column_2_UGCStatCoagent_FileLayout_Layout,
-			_Column_3_UGCStatCoagent_FileLayout_Layout,
-			_Column_4_UGCStatCoagent_FileLayout_Layout,
-			_Column_5_UGCStatCoagent_FileLayout_Layout,
-			_Column_6_UGCStatCoagent_FileLayout_Layout,
-			_Column_7_UGCStatCoagent_FileLayout_Layout,
-			_Column_8_UGCStatCoagent_FileLayout_Layout,
-			_Column_9_UGCStatCoagent_FileLayout_Layout,
-			_Column_10_UGCStatCoagent_FileLayout_Layout,
-			_Column_11_UGCStatCoagent_FileLayout_Layout,
-			_Column_12_UGCStatCoagent_FileLayout_Layout,
-			_Column_13_UGCStatCoagent_FileLayout_Layout,
-			_Column_14_UGCStatCoagent_FileLayout_Layout,
-			_Column_15_UGCStatCoagent_FileLayout_Layout,
-			_Column_16_UGCStatCoagent_FileLayout_Layout,
-			_Column_17_UGCStatCoagent_FileLayout_Layout,
-			_Column_18_UGCStatCoagent_FileLayout_Layout,
-			_Column_19_UGCStatCoagent_FileLayout_Layout,
-			_Column_20_UGCStatCoagent_FileLayout_Layout,
-			_Column_21_UGCStatCoagent_FileLayout_Layout,
-			_Column_22_UGCStatCoagent_FileLayout_Layout,
-			_Column_23_UGCStatCoagent_FileLayout_Layout,
-			_Column_24_UGCStatCoagent_FileLayout_Layout,
-			_Column_25_UGCStatCoagent_FileLayout_Layout,
-			_Column_26_UGCStatCoagent_FileLayout_Layout,
-			_Column_27_UGCStatCoagent_FileLayout_Layout,
-			_Column_28_UGCStatCoagent_FileLayout_Layout,
-			_Column_29_UGCStatCoagent_FileLayout_Layout,
-			_Column_30_UGCStatCoagent_FileLayout_Layout,
-			_Column_31_UGCStatCoagent_FileLayout_Layout,
-			_Column_32_UGCStatCoagent_FileLayout_Layout,
-			_Column_33_UGCStatCoagent_FileLayout_Layout,
-			_Column_34_UGCStatCoagent_FileLayout_Layout,
-			_Column_35_UGCStatCoagent_FileLayout_Layout});
-			_Band_0_UGCStatCoagent_FileLayout_Layout.SummaryFooterCaption = "Grand Summaries";
-			this.UCCustomer.DisplayLayout.BandsSerializer.Add(_Band_0_UGCStatCoagent_FileLayout_Layout);
+			_Column_0_UCCustomer.Header.VisiblePosition = 0;
+			_Column_0_UCCustomer.Hidden = true;
+			_Column_1_UCCustomer.Header.Caption = "简称";
+			_Column_1_UCCustomer.Header.VisiblePosition = 1;
+			_Column_1_UCCustomer.Width = 150;
+			_Column_2_UCCustomer.Header.Caption = "中文全称";
+			_Column_2_UCCustomer.Header.VisiblePosition = 2;
+			_Column_2_UCCustomer.Width = 250;
+			_Column_3_UCCustomer.Header.Caption = "名称(英文)";
+			_Column_3_UCCustomer.Header.VisiblePosition = 3;
+			_Column_3_UCCustomer.Hidden = true;
+			_Column_4_UCCustomer.Header.VisiblePosition = 4;
+			_Column_4_UCCustomer.Hidden = true;
+			_Column_5_UCCustomer.Header.VisiblePosition = 5;
+			_Column_5_UCCustomer.Hidden = true;
+			_Column_6_UCCustomer.Header.VisiblePosition = 6;
+			_Column_6_UCCustomer.Hidden = true;
+			_Column_7_UCCustomer.Header.VisiblePosition = 7;
+			_Column_7_UCCustomer.Hidden = true;
+			_Column_8_UCCustomer.Header.VisiblePosition = 8;
+			_Column_8_UCCustomer.Hidden = true;
+			_Column_9_UCCustomer.Header.VisiblePosition = 9;
+			_Column_9_UCCustomer.Hidden = true;
+			_Column_10_UCCustomer.Header.VisiblePosition = 10;
+			_Column_10_UCCustomer.Hidden = true;
+			_Column_11_UCCustomer.Header.VisiblePosition = 11;
+			_Column_11_UCCustomer.Hidden = true;
+			_Column_12_UCCustomer.Header.VisiblePosition = 12;
+			_Column_12_UCCustomer.Hidden = true;
+			_Column_13_UCCustomer.Header.VisiblePosition = 13;
+			_Column_13_UCCustomer.Hidden = true;
+			_Column_14_UCCustomer.Header.VisiblePosition = 14;
+			_Column_14_UCCustomer.Hidden = true;
+			_Column_15_UCCustomer.Header.VisiblePosition = 15;
+			_Column_15_UCCustomer.Hidden = true;
+			_Column_16_UCCustomer.Header.VisiblePosition = 16;
+			_Column_16_UCCustomer.Hidden = true;
+			_Column_17_UCCustomer.Header.VisiblePosition = 17;
+			_Column_17_UCCustomer.Hidden = true;
+			_Column_18_UCCustomer.Header.VisiblePosition = 18;
+			_Column_18_UCCustomer.Hidden = true;
+			_Column_19_UCCustomer.Header.VisiblePosition = 19;
+			_Column_19_UCCustomer.Hidden = true;
+			_Column_20_UCCustomer.Header.VisiblePosition = 20;
+			_Column_20_UCCustomer.Hidden = true;
+			_Column_21_UCCustomer.Header.VisiblePosition = 23;
+			_Column_21_UCCustomer.Hidden = true;
+			_Column_22_UCCustomer.Header.VisiblePosition = 24;
+			_Column_22_UCCustomer.Hidden = true;
+			_Column_23_UCCustomer.Header.VisiblePosition = 25;
+			_Column_23_UCCustomer.Hidden = true;
+			_Column_24_UCCustomer.Header.VisiblePosition = 21;
+			_Column_24_UCCustomer.Hidden = true;
+			_Column_25_UCCustomer.Header.VisiblePosition = 22;
+			_Column_25_UCCustomer.Hidden = true;
+			_Column_26_UCCustomer.Header.VisiblePosition = 26;
+			_Column_26_UCCustomer.Hidden = true;
+			_Column_27_UCCustomer.Header.VisiblePosition = 27;
+			_Column_27_UCCustomer.Hidden = true;
+			_Column_28_UCCustomer.Header.VisiblePosition = 28;
+			_Column_28_UCCustomer.Hidden = true;
+			_Column_29_UCCustomer.Header.VisiblePosition = 29;
+			_Column_29_UCCustomer.Hidden = true;
+			_Column_30_UCCustomer.Header.VisiblePosition = 30;
+			_Column_30_UCCustomer.Hidden = true;
+			_Column_31_UCCustomer.Header.VisiblePosition = 31;
+			_Column_31_UCCustomer.Hidden = true;
+			_Column_32_UCCustomer.Header.VisiblePosition = 32;
+			_Column_32_UCCustomer.Hidden = true;
+			_Column_33_UCCustomer.Header.VisiblePosition = 33;
+			_Column_33_UCCustomer.Hidden = true;
+			_Column_34_UCCustomer.Header.VisiblePosition = 34;
+			_Column_34_UCCustomer.Hidden = true;
+			_Column_35_UCCustomer.Header.VisiblePosition = 35;
+			_Column_35_UCCustomer.Hidden = true;
+			_Band_0_UCCustomer.Columns.AddRange(new object[] {
+			_Column_0_UCCustomer,
+			_Column_1_UCCustomer,
+			_Column_2_UCCustomer,
+			_Column_3_UCCustomer,
+			_Column_4_UCCustomer,
+			_Column_5_UCCustomer,
+			_Column_6_UCCustomer,
+			_Column_7_UCCustomer,
+			_Column_8_UCCustomer,
+			_Column_9_UCCustomer,
+			_Column_10_UCCustomer,
+			_Column_11_UCCustomer,
+			_Column_12_UCCustomer,
+			_Column_13_UCCustomer,
+			_Column_14_UCCustomer,
+			_Column_15_UCCustomer,
+			_Column_16_UCCustomer,
+			_Column_17_UCCustomer,
+			_Column_18_UCCustomer,
+			_Column_19_UCCustomer,
+			_Column_20_UCCustomer,
+			_Column_21_UCCustomer,
+			_Column_22_UCCustomer,
+			_Column_23_UCCustomer,
+			_Column_24_UCCustomer,
+			_Column_25_UCCustomer,
+			_Column_26_UCCustomer,
+			_Column_27_UCCustomer,
+			_Column_28_UCCustomer,
+			_Column_29_UCCustomer,
+			_Column_30_UCCustomer,
+			_Column_31_UCCustomer,
+			_Column_32_UCCustomer,
+			_Column_33_UCCustomer,
+			_Column_34_UCCustomer,
+			_Column_35_UCCustomer});
+			_Band_0_UCCustomer.SummaryFooterCaption = "Grand Summaries";
+			this.UCCustomer.DisplayLayout.BandsSerializer.Add(_Band_0_UCCustomer);
 			this.UCCustomer.DisplayMember = "";
 			this.UCCustomer.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
 			this.UCCustomer.Location = new System.Drawing.Point(184, 48);
