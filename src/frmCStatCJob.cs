@@ -957,7 +957,7 @@ namespace DormeVan.WinCustoms
         {
             foreach (UltraGridColumn column in e.Layout.Bands[0].Columns)
             {
-                string columnKey = column.Key.ToString();
+                string columnKey = column.Key;
                 if (columnKey.StartsWith("FT00"))
                 {
                     string cFeeTypeDefCN = string.Empty;

@@ -929,22 +929,22 @@ namespace DormeVan.WinCustoms
         private void UBQuery_Click(object sender, System.EventArgs e)
         {
             string whereClause = string.Empty;
-            string where1 = string.Empty;
-            string where2 = string.Empty;
-            string where3 = string.Empty;
-            string where5 = string.Empty;
-            string where6 = string.Empty;
+            string jobTypeFilter = string.Empty;
+            string dateFilter = string.Empty;
+            string jobSiteFilter = string.Empty;
+            string branchFilter = string.Empty;
+            string customerFilter = string.Empty;
 
             //类别
             if (UCCJobType.Value != DBNull.Value && UCCJobType.Value != null)
-                where1 = string.Format("{0} = '{1}'", "CJobTypeID", EscapeSqlLiteral(Convert.ToString(UCCJobType.Value)));
+                jobTypeFilter = string.Format("{0} = '{1}'", "CJobTypeID", EscapeSqlLiteral(Convert.ToString(UCCJobType.Value)));
             else
-                where1 = "1=1";
+                jobTypeFilter = "1=1";
             
             //时间段
             string sTimeManner = Convert.ToString(UOSTimeManner.Value);
             if (sTimeManner == "All") 
-                where2 = "1=1";
+                dateFilter = "1=1";
             else
             {
                 if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") ||
@@ -952,28 +952,28 @@ namespace DormeVan.WinCustoms
                     return;
                 DateTime date1 = Convert.ToDateTime(UDTEBeginDate.Value);
                 DateTime date2 = Convert.ToDateTime(UDTEEndDate.Value);
-                where2 = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd 23:59:59}'", "SettleFlagDate", date1, date2);
+                dateFilter = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd 23:59:59}'", "SettleFlagDate", date1, date2);
             }
 
             //口岸
             if (UCJobSite.SelectedRow == null)
-                where3 = "1=1";
+                jobSiteFilter = "1=1";
             else
-                where3 = string.Format("{0}='{1}'", "CJobSiteID", EscapeSqlLiteral(GHelper.GetDBString(UCJobSite.Value)));
+                jobSiteFilter = string.Format("{0}='{1}'", "CJobSiteID", EscapeSqlLiteral(GHelper.GetDBString(UCJobSite.Value)));
 
             //分公司
             if (UCBranch.SelectedRow == null)
-                where5 = "1=1";
+                branchFilter = "1=1";
             else
-                where5 = string.Format("{0}='{1}'", "BranchID", EscapeSqlLiteral(GHelper.GetDBString(UCBranch.Value)));
+                branchFilter = string.Format("{0}='{1}'", "BranchID", EscapeSqlLiteral(GHelper.GetDBString(UCBranch.Value)));
 
 			//客户
 			if (UCCustomer.SelectedRow==null)
-				where6 = "1=1";
+				customerFilter = "1=1";
 			else
-                where6 = string.Format("{0}='{1}'", "CustomerID", EscapeSqlLiteral(GHelper.GetDBString(UCCustomer.Value)));
+                customerFilter = string.Format("{0}='{1}'", "CustomerID", EscapeSqlLiteral(GHelper.GetDBString(UCCustomer.Value)));
 
-			whereClause = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4})", where1, where2, where3, where5, where6);
+			whereClause = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4})", jobTypeFilter, dateFilter, jobSiteFilter, branchFilter, customerFilter);
 
             dsFileCStatCoagent = WSLayerC.GetFileCStatCoagent(whereClause);
 			LoadUGCStatCoagent();
@@ -1046,7 +1046,7 @@ namespace DormeVan.WinCustoms
             //以费用类型表定义显示条目
             foreach (UltraGridColumn c in e.Layout.Bands[0].Columns)
             {
-                string key = c.Key.ToString();
+                string key = c.Key;
                 if (key.StartsWith("FT00"))
                 {
                     string def = string.Empty;
