@@ -1827,12 +1827,11 @@ namespace DormeVan.WinCustoms
                 base.Name = "查看发票";
                 UBSave.Visible = false;
                 UBDisable.Visible = true;
-                string strTaxInvoiceID1 = id;
                 // The quote-escaped ID is used only in the condition string.
                 // GetTaxInvoiceByTaxInvoiceID receives the raw id.
-                string strConditionVACCOUNT1 = string.Format("WHERE {0}='{1}'", "TaxInvoiceID", (strTaxInvoiceID1 ?? string.Empty).Replace("'", "''"));
-                dsTaxInvoice = DormeVan.WinMain.WebServicesLayer.GetTaxInvoiceByTaxInvoiceID(strTaxInvoiceID1);
-                dsVAccount = DormeVan.WinMain.WebServicesLayer.GetVAccountByCondition(strConditionVACCOUNT1);
+                string strConditionVACCOUNT = string.Format("WHERE {0}='{1}'", "TaxInvoiceID", (id ?? string.Empty).Replace("'", "''"));
+                dsTaxInvoice = DormeVan.WinMain.WebServicesLayer.GetTaxInvoiceByTaxInvoiceID(id);
+                dsVAccount = DormeVan.WinMain.WebServicesLayer.GetVAccountByCondition(strConditionVACCOUNT);
                 this.GenTaxInvoiceInfo();
                 foreach (DataRow rowTaxInvoice in dsTaxInvoice.Tables["TaxInvoice"].Rows)
                 {
