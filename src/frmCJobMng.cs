@@ -29,7 +29,7 @@ namespace DormeVan.WinCustoms
         private int AddonsJobAcount = 0;
         private string JoinPageNumInfo = "";
         private string ContainerInfo = "";
-        private bool IsIsDischargedChanged = false;
+        private bool IsDischargedChanged = false;
         public frmCJobMng()
         {
             //
@@ -141,7 +141,7 @@ namespace DormeVan.WinCustoms
             RefreshJoinPages();
             RefreshGrossProfit();
             isJobStatusModified = false;
-            IsIsDischargedChanged = false;
+            IsDischargedChanged = false;
             isLoading = false;
         }
 
@@ -239,7 +239,7 @@ namespace DormeVan.WinCustoms
                 if (Helper.IsEmpty(UCCustomer, "请选择客户") || Helper.IsEmpty(UCJobType, "请选择作业类型")) return;
                 foreach (UltraGrid grid in new[] { UGJobGoods, UGCJobJoinPage, UGFeeIncome, UGFeePayout }) grid.UpdateData();
                 if (isJobStatusModified) AddLog("Status", "状态：" + UCJobStatus.Text);
-                if (IsIsDischargedChanged) AddLog("Progress", ProgressText(UCEIsDischarged));
+                if (IsDischargedChanged) AddLog("Progress", ProgressText(UCEIsDischarged));
                 WriteCJob();
                 id = WSLayerC.SaveCJob(dsCJob, dsCJobGoods, dsCJobJoinPage, dsCJobBalanceInfo, dsCJobLog);
                 mode = "M";
@@ -292,7 +292,7 @@ namespace DormeVan.WinCustoms
         /// </summary>
         private void UCEIsDischarged_CheckedChanged(object sender, EventArgs e)
         {
-            if (!isLoading) IsIsDischargedChanged = true;
+            if (!isLoading) IsDischargedChanged = true;
         }
 
         private void UCEIsReturnDoc_CheckedChanged(object sender, EventArgs e)
