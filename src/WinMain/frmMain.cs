@@ -8,7 +8,7 @@ namespace DormeVan.WinMain
 {
     /// <summary>
     /// The main window: an MDI parent whose menu opens the program's forms. It holds the session
-    /// that the forms read: the operator (from the setting OperatorID, sign-in is not rebuilt),
+    /// that the forms read: the operator (from the setting OperatorID, which stands in for a sign-in),
     /// that operator's branch and memoryDB, the service's lookup tables.
     /// </summary>
     public class frmMain : Form
