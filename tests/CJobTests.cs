@@ -13,12 +13,12 @@ namespace DormeVan.Tests
         /// <summary>
         /// Types one row of values (column, text, column, text ...) into the grid's new-row line, then leaves the grid.
         /// </summary>
-        private static void AddRow(Form form, string grid, params string[] values)
+        private static void AddRow(Form form, string gridName, params string[] values)
         {
-            UltraGrid rows = Ui.Get<UltraGrid>(form, grid);
-            int row = Ui.AddRow(rows);
-            for (int i = 0; i < values.Length; i += 2) Ui.Type(rows, row, values[i], values[i + 1]);
-            Ui.Leave(rows);
+            UltraGrid grid = Ui.Get<UltraGrid>(form, gridName);
+            int row = Ui.AddRow(grid);
+            for (int i = 0; i < values.Length; i += 2) Ui.Type(grid, row, values[i], values[i + 1]);
+            Ui.Leave(grid);
         }
 
         private static object[] Column(Form form, string grid, string column)
