@@ -950,9 +950,9 @@ namespace DormeVan.WinCustoms
                 if (Helper.IsEmpty(UDTEBeginDate, "请选择开始时间") ||
                     Helper.IsEmpty(UDTEEndDate, "请选择结束时间"))
                     return;
-                DateTime date1 = Convert.ToDateTime(UDTEBeginDate.Value);
-                DateTime date2 = Convert.ToDateTime(UDTEEndDate.Value);
-                dateFilter = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd 23:59:59}'", "SettleFlagDate", date1, date2);
+                DateTime begDate = Convert.ToDateTime(UDTEBeginDate.Value);
+                DateTime endDate = Convert.ToDateTime(UDTEEndDate.Value);
+                dateFilter = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd 23:59:59}'", "SettleFlagDate", begDate, endDate);
             }
 
             //口岸
