@@ -960,13 +960,11 @@ namespace DormeVan.WinCustoms
                 string columnKey = column.Key;
                 if (columnKey.StartsWith("FT00"))
                 {
-                    string cFeeTypeDefCN = string.Empty;
                     bool isUsed = false;
 
                     DataRow[] cFeeTypeRows = WinMain.frmMain.memoryDB.Tables["CFeeType"].Select("CFeeTypeID" + "='" + columnKey + "'");
                     if (cFeeTypeRows.Length == 1)
                     {
-                        cFeeTypeDefCN = WinMain.Helper.GetDBString(cFeeTypeRows[0]["CFeeTypeDefCN"]);//获取费用类型中文描述
                         isUsed = WinMain.Helper.GetDBBool(cFeeTypeRows[0]["IsUsed"]);
                     }
 

@@ -1049,12 +1049,10 @@ namespace DormeVan.WinCustoms
                 string key = c.Key;
                 if (key.StartsWith("FT00"))
                 {
-                    string def = string.Empty;
                     bool isused = false;
                     DataRow[] rows = frmMain.memoryDB.Tables["CFeeType"].Select("CFeeTypeID='" + key + "'");
                     if (rows.Length == 1)
                     {
-                        def = Helper.GetDBString(rows[0]["CFeeTypeDefCN"]);
                         isused = Helper.GetDBBool(rows[0]["IsUsed"]);
                     }
 
