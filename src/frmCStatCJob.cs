@@ -962,7 +962,7 @@ namespace DormeVan.WinCustoms
                 {
                     bool isUsed = false;
 
-                    DataRow[] cFeeTypeRows = WinMain.frmMain.memoryDB.Tables["CFeeType"].Select("CFeeTypeID" + "='" + columnKey + "'");
+                    DataRow[] cFeeTypeRows = WinMain.frmMain.memoryDB.Tables["CFeeType"].Select("CFeeTypeID='" + columnKey + "'");
                     if (cFeeTypeRows.Length == 1)
                     {
                         isUsed = WinMain.Helper.GetDBBool(cFeeTypeRows[0]["IsUsed"]);
