@@ -1866,7 +1866,7 @@ namespace DormeVan.WinCustoms
             DormeVan.WinMain.Helper.IsEmpty(this.UTETaxInvoiceNo, DormeVan.WinMain.Helper.GetResString("请输入税票号码"))
             || DormeVan.WinMain.Helper.IsEmpty(this.UTEPayer, DormeVan.WinMain.Helper.GetResString("请输入付款单位"))
             ) return;
-            bool r = false;
+            bool saved = false;
 
             DataRow rowTaxInvoice = dsTaxInvoice.Tables["TaxInvoice"].NewRow();
             rowTaxInvoice["CoagentID"] = this.UCCoagent.Value;
@@ -1884,11 +1884,11 @@ namespace DormeVan.WinCustoms
             rowTaxInvoice["TaxInvoiceStatusID"] = "Normal";
             rowTaxInvoice["Memo"] = this.UTEMemo.Text;
             // The new row is added to the DataSet passed by ref. The service gets the accounts in
-            // dsID alongside it, presumably to link them to this invoice.
+            // dsID alongside it, to link them to this invoice.
             dsTaxInvoice.Tables["TaxInvoice"].Rows.Add(rowTaxInvoice);
-            r = DormeVan.WinMain.WebServicesLayer.SaveTaxInvoice(ref this.dsTaxInvoice, this.dsID);
+            saved = DormeVan.WinMain.WebServicesLayer.SaveTaxInvoice(ref this.dsTaxInvoice, this.dsID);
 
-            if (r) DormeVan.WinMain.Helper.MsgInformation("Message.Save.OK");
+            if (saved) DormeVan.WinMain.Helper.MsgInformation("Message.Save.OK");
             else DormeVan.WinMain.Helper.MsgError("Message.Save.Error");
         }
 
